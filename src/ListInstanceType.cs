@@ -1,0 +1,21 @@
+namespace Arbor
+{
+	/// <summary>
+	/// The options of list instance type.
+	/// </summary>
+	public enum ListInstanceType
+	{
+		/// <summary>
+		/// Keep instance.
+		/// </summary>
+		Keep,
+		/// <summary>
+		/// New array instance.
+		/// </summary>
+		NewArray,
+		/// <summary>
+		/// New list instance.
+		/// </summary>
+		NewList
+	}
+}

@@ -1,0 +1,70 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Arbor;
+using Il2CppSystem.Collections.Generic;
+
+namespace Arbor
+{
+	public abstract class ParameterUtility : Il2CppSystem.Object
+	{
+		/// <summary>
+		/// Reads and writes go straight to the native static field on every access, so each get
+		/// returns a fresh wrapper over the current native dictionary and a set replaces the table
+		/// for all native code as well.
+		/// </summary>
+		public unsafe static Dictionary<Parameter.Type, ParameterTypeFieldAttribute> _Attributes
+		{
+			get
+			{
+				IntPtr Il2CppPointer_ = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(ParameterUtility.NativeFieldInfoPtr__Attributes, (void*)(&Il2CppPointer_));
+				IntPtr intPtr = Il2CppPointer_;
+				Dictionary<Parameter.Type, ParameterTypeFieldAttribute> result;
+				// A zero pointer means the native field holds no dictionary, so null is returned
+				// rather than a wrapper around nothing.
+				if (intPtr == IntPtr.Zero)
+				{
+					result = null;
+				}
+				else
+				{
+					result = new Dictionary<Parameter.Type, ParameterTypeFieldAttribute>(intPtr);
+				}
+				return result;
+			}
+			set
+			{
+				IL2CPP.il2cpp_field_static_set_value(ParameterUtility.NativeFieldInfoPtr__Attributes, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		static ParameterUtility()
+		{
+			// Class and field handles must be resolved here before any access, because the
+			// property passes these stored pointers to the runtime.
+			Il2CppClassPointerStore<ParameterUtility>.NativeClassPtr = IL2CPP.GetIl2CppClass("Arbor.dll", "Arbor", "ParameterUtility");
+			ParameterUtility.NativeFieldInfoPtr__Attributes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParameterUtility>.NativeClassPtr, "_Attributes");
+			ParameterUtility.NativeMethodInfoPtr_GetValueType_Public_Static_Type_Type_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParameterUtility>.NativeClassPtr, 100666026);
+			ParameterUtility.NativeMethodInfoPtr_GetMenuName_Public_Static_String_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParameterUtility>.NativeClassPtr, 100666027);
+		}
+
+		/// <summary>
+		/// Wraps an existing native object; the class is abstract, so managed code never creates
+		/// one itself.
+		/// </summary>
+		public ParameterUtility(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr__Attributes;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetValueType_Public_Static_Type_Type_Type_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetMenuName_Public_Static_String_Type_0;
+	}
+}
