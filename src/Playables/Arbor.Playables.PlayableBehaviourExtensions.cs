@@ -1,4 +1,5 @@
 using System;
+using UnityEngine.Playables;
 
 namespace Arbor.Playables
 {
@@ -23,6 +24,19 @@ namespace Arbor.Playables
         private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Static_Void_PlayableBehaviour_0;
         private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Public_Static_Void_PlayableBehaviour_0;
         private static readonly IntPtr NativeMethodInfoPtr_FixedUpdate_Public_Static_Void_PlayableBehaviour_0;
+        static PlayableBehaviourExtensions()
+        {
+            IntPtr klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Arbor.dll", "Arbor.Playables", "PlayableBehaviourExtensions");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_IsActive_Public_Static_Boolean_PlayableBehaviour_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "IsActive", "System.Boolean", "UnityEngine.Playables.PlayableBehaviour");
+            NativeMethodInfoPtr_Activate_Public_Static_Void_PlayableBehaviour_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Activate", "System.Void", "UnityEngine.Playables.PlayableBehaviour", "System.Boolean", "System.Boolean");
+            NativeMethodInfoPtr_Pause_Public_Static_Void_PlayableBehaviour_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Pause", "System.Void", "UnityEngine.Playables.PlayableBehaviour");
+            NativeMethodInfoPtr_Resume_Public_Static_Void_PlayableBehaviour_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Resume", "System.Void", "UnityEngine.Playables.PlayableBehaviour");
+            NativeMethodInfoPtr_Stop_Public_Static_Void_PlayableBehaviour_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Stop", "System.Void", "UnityEngine.Playables.PlayableBehaviour");
+            NativeMethodInfoPtr_Update_Public_Static_Void_PlayableBehaviour_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "Update", "System.Void", "UnityEngine.Playables.PlayableBehaviour");
+            NativeMethodInfoPtr_LateUpdate_Public_Static_Void_PlayableBehaviour_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "LateUpdate", "System.Void", "UnityEngine.Playables.PlayableBehaviour");
+            NativeMethodInfoPtr_FixedUpdate_Public_Static_Void_PlayableBehaviour_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "FixedUpdate", "System.Void", "UnityEngine.Playables.PlayableBehaviour");
+        }
         /// <summary>
         /// Two native call sites reach this method, so changing its behaviour affects both.
         /// </summary>

@@ -1,5 +1,4 @@
 using System;
-using Arbor.VariableSystem;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
