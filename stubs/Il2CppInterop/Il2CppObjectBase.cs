@@ -1,0 +1,14 @@
+// Stand-in for Il2CppInterop's Il2CppObjectBase, the managed handle of a native object.
+using System;
+
+namespace Il2CppInterop.Runtime.InteropTypes
+{
+    public class Il2CppObjectBase
+    {
+        public Il2CppObjectBase(IntPtr pointer) => Pointer = pointer;
+
+        public IntPtr Pointer { get; }
+
+        public T Cast<T>() where T : Il2CppObjectBase => (T)Activator.CreateInstance(typeof(T), Pointer)!;
+    }
+}
