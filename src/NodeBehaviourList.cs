@@ -4,8 +4,12 @@ using System.Collections.Generic;
 namespace Arbor
 {
 	[Serializable]
-	public class NodeBehaviourList<T> where T : NodeBehaviour
+	public class NodeBehaviourList<T> : Il2CppSystem.Object where T : NodeBehaviour
 	{
+		public NodeBehaviourList(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public int count
 		{
 			get
@@ -86,6 +90,6 @@ namespace Arbor
 			return this._Objects.Contains(obj);
 		}
 
-		public List<UnityEngine.Object> _Objects;
+		public List<UnityEngine.Object> _Objects = new List<UnityEngine.Object>();
 	}
 }

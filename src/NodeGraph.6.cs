@@ -241,32 +241,32 @@ namespace Arbor
 		/// The event is static, so adding or removing a handler affects every graph, not one
 		/// instance.
 		/// </summary>
-		public static unsafe event Il2CppSystem.Action<Node> onBreakNode
+		[SpecialName]
+		[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 566366, XrefRangeEnd = 566375, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public static unsafe void add_onBreakNode(Il2CppSystem.Action<Node> value)
 		{
-			[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 566366, XrefRangeEnd = 566375, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			add
-			{
-				IntPtr intPtr;
-				// Invoke takes its arguments as an array of pointers, one slot per parameter. A
-				// single stack slot holds the handler's native pointer for the duration of the
-				// call.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				// Zero is passed as the instance because the native accessor is static.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NodeGraph.NativeMethodInfoPtr_add_onBreakNode_Public_Static_add_Void_Action_1_Node_0, IntPtr.Zero, (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-			[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 566375, XrefRangeEnd = 566384, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			remove
-			{
-				IntPtr intPtr;
-				// Removal needs the native pointer of the same handler object that was added. A
-				// new wrapper around an equal delegate does not match.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NodeGraph.NativeMethodInfoPtr_remove_onBreakNode_Public_Static_rem_Void_Action_1_Node_0, IntPtr.Zero, (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
+			IntPtr intPtr;
+			// Invoke takes its arguments as an array of pointers, one slot per parameter. A
+			// single stack slot holds the handler's native pointer for the duration of the
+			// call.
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			// Zero is passed as the instance because the native accessor is static.
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NodeGraph.NativeMethodInfoPtr_add_onBreakNode_Public_Static_add_Void_Action_1_Node_0, IntPtr.Zero, (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		[SpecialName]
+		[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 566375, XrefRangeEnd = 566384, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public static unsafe void remove_onBreakNode(Il2CppSystem.Action<Node> value)
+		{
+			IntPtr intPtr;
+			// Removal needs the native pointer of the same handler object that was added. A
+			// new wrapper around an equal delegate does not match.
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NodeGraph.NativeMethodInfoPtr_remove_onBreakNode_Public_Static_rem_Void_Action_1_Node_0, IntPtr.Zero, (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[CallerCount(2)]

@@ -44,7 +44,7 @@ public class CompositeBehaviour : TreeNodeBehaviour
     
     [CallerCount(3)]
     [CachedScanResults(RefRangeStart = 584096, RefRangeEnd = 584099, XrefRangeStart = 584080, XrefRangeEnd = 584096, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public static unsafe Arbor.BehaviourTree.CompositeBehaviour Create(Arbor.BehaviourTree.Node node, Il2CppSystem.Type type)
+    public static unsafe Arbor.BehaviourTree.CompositeBehaviour Create(Arbor.Node node, Il2CppSystem.Type type)
     {
         var ___args = stackalloc IntPtr[2];
         *___args = IL2CPP.Il2CppObjectBaseToPtr(node);
