@@ -210,9 +210,6 @@ public sealed class TypeFilterAttribute : Il2CppSystem.Attribute
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_TypeFilterFlags_0;
 
-	/// <summary>
-	/// Read-only here; writes must go through the backing-field property.
-	/// </summary>
 	public unsafe TypeFilterFlags flags
 	{
 		[CallerCount(0)]
@@ -227,11 +224,27 @@ public sealed class TypeFilterAttribute : Il2CppSystem.Attribute
 			// TypeFilterFlags; a null result pointer would fault here.
 			return *(TypeFilterFlags*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr zero = IntPtr.Zero;
+			IntPtr* intPtr = stackalloc IntPtr[1];
+			*intPtr = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_flags_Private_set_Void_TypeFilterFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+			Il2CppException.RaiseExceptionIfNecessary(zero);
+		}
 	}
 
-	/// <summary>
-	/// Setter and constructor tokens are resolved even though no wrapper member here calls them.
-	/// </summary>
+	public unsafe TypeFilterAttribute(TypeFilterFlags flags)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TypeFilterAttribute>.NativeClassPtr))
+	{
+		IntPtr zero = IntPtr.Zero;
+		IntPtr* intPtr = stackalloc IntPtr[1];
+		*intPtr = (IntPtr)(&flags);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TypeFilterFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+		Il2CppException.RaiseExceptionIfNecessary(zero);
+	}
+
 	static TypeFilterAttribute()
 	{
 		Il2CppClassPointerStore<TypeFilterAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Arbor.dll", "Arbor", "TypeFilterAttribute");

@@ -18,6 +18,15 @@ namespace Arbor
         // Constructor
         public ClassGenericArgumentAttribute(System.IntPtr pointer) : base(pointer) { }
 
+        public unsafe ClassGenericArgumentAttribute(int genericArgumentIndex) : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClassGenericArgumentAttribute>.NativeClassPtr))
+        {
+            IntPtr* __args = stackalloc IntPtr[1];
+            // A value-type argument's slot holds the address of the value.
+            __args[0] = (IntPtr)(&genericArgumentIndex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         // Fields
         public unsafe int _GenericArgumentIndex
         {

@@ -28,6 +28,14 @@ namespace Arbor
         /// ConstantRangeAttribute.
         /// </summary>
         public ConstantRangeAttribute(nint pointer) : base(pointer) {}
+        public unsafe ConstantRangeAttribute(float min, float max) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConstantRangeAttribute>.NativeClassPtr))
+        {
+            nint* args = stackalloc nint[2];
+            args[0] = (nint)(&min);
+            args[1] = (nint)(&max);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
         // Metadata: System.Single Arbor.ConstantRangeAttribute::min
         public unsafe float min { get => *(float*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_min)); set => *(float*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_min)) = value; }
         // Metadata: System.Single Arbor.ConstantRangeAttribute::max

@@ -44,6 +44,15 @@ public sealed class DataLinkAttribute : PropertyAttribute
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr intPtr2 = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_hasUpdateTiming_Private_set_Void_Boolean_0, intPtr, (void**)ptr, out intPtr2);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+		}
 	}
 
 	public unsafe DataLinkUpdateTiming updateTiming
@@ -57,6 +66,15 @@ public sealed class DataLinkAttribute : PropertyAttribute
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_updateTiming_Public_get_DataLinkUpdateTiming_0, intPtr, null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return *(DataLinkUpdateTiming*)(void*)IL2CPP.il2cpp_object_unbox(val);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr intPtr2 = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_updateTiming_Private_set_Void_DataLinkUpdateTiming_0, intPtr, (void**)ptr, out intPtr2);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 	}
 
@@ -72,6 +90,17 @@ public sealed class DataLinkAttribute : PropertyAttribute
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out intPtr2);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+	}
+
+	public unsafe DataLinkAttribute(DataLinkUpdateTiming updateTiming)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DataLinkAttribute>.NativeClassPtr))
+	{
+		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&updateTiming);
+		IntPtr intPtr2 = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DataLinkUpdateTiming_0, intPtr, (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 

@@ -5,12 +5,23 @@ using UnityEngine;
 namespace Arbor;
 
 /// <summary>
-/// Wrapper over a static native helper; only NicifyVariableName has a public managed entry.
+/// Wrapper over a static native helper.
 /// </summary>
 public abstract class ObjectNamesUtility : Il2CppSystem.Object
 {
     private static readonly nint NativeMethodInfoPtr_IsAlphabet_Private_Static_Boolean_Char_0;
     private static readonly nint NativeMethodInfoPtr_NicifyVariableName_Public_Static_String_String_0;
+
+    public static unsafe bool IsAlphabet(char c)
+    {
+        // A value-type argument's slot holds the address of the value.
+        nint* args = stackalloc nint[1];
+        *args = (nint)(&c);
+        nint exception;
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAlphabet_Private_Static_Boolean_Char_0, 0, (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 566577, RefRangeEnd = 566578, XrefRangeStart = 566538, XrefRangeEnd = 566577, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -27,7 +27,19 @@ namespace Arbor
             DisposeMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ProfilerScope>.NativeClassPtr, 100666058);
         }
 
-        public ProfilerScope(string sample) { _Disposed = false; }
-        public void Dispose() { }
+        // A struct's instance methods take the address of its data as their instance, as the
+        // interop generator passes it for blittable structs.
+        public unsafe ProfilerScope(string sample)
+        {
+            _Disposed = false;
+            nint* args = stackalloc nint[1] { Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(sample) };
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)args, out nint exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        public unsafe void Dispose()
+        {
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DisposeMethodPtr, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out nint exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 }

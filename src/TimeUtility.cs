@@ -13,6 +13,16 @@ public abstract class TimeUtility : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr_CurrentTime_Public_Static_Single_TimeType_0;
 
+	public unsafe static float CurrentTime(TimeType timeType)
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&timeType);
+		IntPtr exc;
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CurrentTime_Public_Static_Single_TimeType_0, IntPtr.Zero, (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(float*)IL2CPP.il2cpp_object_unbox(obj);
+	}
+
 	static TimeUtility()
 	{
 		Il2CppClassPointerStore<TimeUtility>.NativeClassPtr = IL2CPP.GetIl2CppClass("Arbor.dll", "Arbor", "TimeUtility");

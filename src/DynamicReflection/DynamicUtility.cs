@@ -58,6 +58,52 @@ public abstract unsafe class DynamicUtility : Il2CppSystem.Object
         return ptr == IntPtr.Zero ? null : new Il2CppSystem.Object(ptr);
     }
 
+    public static bool TryCast(Il2CppSystem.Object obj, Il2CppSystem.Type type, out Il2CppSystem.Object result)
+    {
+        // An out argument's slot holds the address of a local that the native method fills.
+        IntPtr resultPtr = IntPtr.Zero;
+        var intPtr = stackalloc IntPtr[3]
+        {
+            IL2CPP.Il2CppObjectBaseToPtr(obj),
+            IL2CPP.Il2CppObjectBaseToPtr(type),
+            (IntPtr)(&resultPtr)
+        };
+        IntPtr exc;
+        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryCast_Public_Static_Boolean_Object_Type_byref_Object_0, IntPtr.Zero, (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        result = resultPtr == IntPtr.Zero ? null : new Il2CppSystem.Object(resultPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+    }
+
+    public static Il2CppSystem.Object Cast(Il2CppSystem.Object obj, Il2CppSystem.Type type, ExceptionMode exceptionMode)
+    {
+        // A value-type argument's slot holds the address of the value.
+        var intPtr = stackalloc IntPtr[3]
+        {
+            IL2CPP.Il2CppObjectBaseToPtr(obj),
+            IL2CPP.Il2CppObjectBaseToPtr(type),
+            (IntPtr)(&exceptionMode)
+        };
+        IntPtr exc;
+        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cast_Public_Static_Object_Object_Type_ExceptionMode_0, IntPtr.Zero, (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return ptr == IntPtr.Zero ? null : new Il2CppSystem.Object(ptr);
+    }
+
+    public static Il2CppSystem.Object Cast(Il2CppSystem.Object obj, Il2CppSystem.Type type, bool throwException)
+    {
+        var intPtr = stackalloc IntPtr[3]
+        {
+            IL2CPP.Il2CppObjectBaseToPtr(obj),
+            IL2CPP.Il2CppObjectBaseToPtr(type),
+            (IntPtr)(&throwException)
+        };
+        IntPtr exc;
+        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cast_Public_Static_Object_Object_Type_Boolean_0, IntPtr.Zero, (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return ptr == IntPtr.Zero ? null : new Il2CppSystem.Object(ptr);
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(3)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 581931, RefRangeEnd = 581934, XrefRangeStart = 581912, XrefRangeEnd = 581931, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static Il2CppSystem.Object GetDefault(Il2CppSystem.Type type)
@@ -91,8 +137,6 @@ public abstract unsafe class DynamicUtility : Il2CppSystem.Object
         // the exact Arbor.dll they were taken from.
         NativeMethodInfoPtr_CastInternal_Internal_Static_Object_Object_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicUtility>.NativeClassPtr, 100667016);
         NativeMethodInfoPtr_TryCast_Public_Static_Boolean_Object_Type_byref_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicUtility>.NativeClassPtr, 100667017);
-        // The TryCast and both Cast handles are resolved but never used by any wrapper in this
-        // class.
         NativeMethodInfoPtr_Cast_Public_Static_Object_Object_Type_ExceptionMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicUtility>.NativeClassPtr, 100667018);
         NativeMethodInfoPtr_Cast_Public_Static_Object_Object_Type_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicUtility>.NativeClassPtr, 100667019);
         NativeMethodInfoPtr_GetDefault_Public_Static_Object_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicUtility>.NativeClassPtr, 100667020);

@@ -31,6 +31,25 @@ namespace Arbor.Internal
                     return *(UnityEngine.AnimatorControllerParameterType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
                 }
             }
+            set
+            {
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr exceptionPtr;
+                System.IntPtr* args = stackalloc System.IntPtr[1];
+                args[0] = (System.IntPtr)(&value);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AnimatorParameterTypeAttribute.NativeMethodInfoPtr_set_parameterType_Private_set_Void_AnimatorControllerParameterType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), out exceptionPtr);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            }
+        }
+
+        public unsafe AnimatorParameterTypeAttribute(UnityEngine.AnimatorControllerParameterType parameterType) : 
+                this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Arbor.Internal.AnimatorParameterTypeAttribute>.NativeClassPtr))
+        {
+            System.IntPtr exceptionPtr;
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            args[0] = (System.IntPtr)(&parameterType);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AnimatorParameterTypeAttribute.NativeMethodInfoPtr__ctor_Public_Void_AnimatorControllerParameterType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), out exceptionPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         
         static AnimatorParameterTypeAttribute()

@@ -160,14 +160,24 @@ public class DocumentManual : Il2CppSystem.Attribute
 }
 
 /// <summary>
-/// Holds a sort order; the wrapper has no managed constructor taking the value, so instances come
-/// only from native pointers.
+/// Holds a sort order in a public native field.
 /// </summary>
 public class DocumentOrder : Il2CppSystem.Attribute
 {
     private static readonly IntPtr NativeFieldInfoPtr_order;
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+    public unsafe DocumentOrder(int order)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DocumentOrder>.NativeClassPtr))
+    {
+        IntPtr exc;
+        IntPtr* args = stackalloc IntPtr[1];
+        // A value-type argument's slot holds the address of the value.
+        args[0] = (IntPtr)(&order);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 
     static DocumentOrder()
     {

@@ -26,6 +26,19 @@ namespace Arbor.PlayerLoop
         private static readonly IntPtr NativeMethodInfoPtr_Dump_Public_Static_Void_byref_PlayerLoopSystem_StringBuilder_0;
         private static readonly IntPtr NativeMethodInfoPtr_Dump_Private_Static_Void_byref_PlayerLoopSystem_StringBuilder_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_Indent_Private_Static_Void_StringBuilder_Int32_0;
+        public unsafe static bool Insert<T>(PlayerLoopSystem subSystem, ref bool isInserted, ref PlayerLoopSystem parentSystem) where T : new()
+        {
+            IntPtr intPtr = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[3];
+            // A struct passed by value goes as the address of its unboxed data; the ref bool as the
+            // address of the caller's variable, so the native write reaches it.
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(subSystem));
+            ptr[1] = (IntPtr)Unsafe.AsPointer(ref isInserted);
+            ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(parentSystem);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerLoopUtility.MethodInfoStoreGeneric_Insert_Public_Static_Boolean_PlayerLoopSystem_byref_Boolean_byref_PlayerLoopSystem_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 577993, XrefRangeEnd = 578010, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static bool Remove<T>(ref PlayerLoopSystem parentSystem) where T : new()
@@ -78,6 +91,25 @@ namespace Arbor.PlayerLoop
             *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(loop);
             *(IntPtr*)((byte*)intPtr + 1uL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sb);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dump_Public_Static_Void_byref_PlayerLoopSystem_StringBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        public unsafe static void Dump([In] ref PlayerLoopSystem loop, StringBuilder sb, int indentLevel)
+        {
+            IntPtr exc = default(IntPtr);
+            void* intPtr = stackalloc IntPtr[3];
+            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(loop);
+            *(IntPtr*)((byte*)intPtr + 1uL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sb);
+            *(IntPtr*)((byte*)intPtr + 2uL * (ulong)sizeof(IntPtr)) = (IntPtr)(&indentLevel);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dump_Private_Static_Void_byref_PlayerLoopSystem_StringBuilder_Int32_0, IntPtr.Zero, (void**)intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        public unsafe static void Indent(StringBuilder sb, int indentLevel)
+        {
+            IntPtr exc = default(IntPtr);
+            void* intPtr = stackalloc IntPtr[2];
+            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(sb);
+            *(IntPtr*)((byte*)intPtr + 1uL * (ulong)sizeof(IntPtr)) = (IntPtr)(&indentLevel);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Indent_Private_Static_Void_StringBuilder_Int32_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static PlayerLoopUtility()
