@@ -28,6 +28,15 @@ public sealed class ConstraintableEnumAttribute : ParameterConstraintAttributeBa
 			// The native call returns the bool boxed, and unboxing yields a pointer to its value.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			void** ptr = stackalloc void*[1];
+			*ptr = &value;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_isList_Private_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
 	}
 
 	[CallerCount(0)]
@@ -37,6 +46,17 @@ public sealed class ConstraintableEnumAttribute : ParameterConstraintAttributeBa
 	{
 		IntPtr intPtr;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe ConstraintableEnumAttribute(bool isList)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConstraintableEnumAttribute>.NativeClassPtr))
+	{
+		IntPtr intPtr;
+		// A value-type argument's slot holds the address of the value.
+		void** ptr = stackalloc void*[1];
+		*ptr = &isList;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -34,6 +34,26 @@ public sealed class ParameterTypeAttribute : ParameterConstraintAttributeBase
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Parameter.Type*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc;
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_parameterType_Private_set_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+	}
+
+	public unsafe ParameterTypeAttribute(Parameter.Type parameterType)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ParameterTypeAttribute>.NativeClassPtr))
+	{
+		IntPtr exc;
+		// The enum goes by value, so its slot holds the address of the value.
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&parameterType);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]

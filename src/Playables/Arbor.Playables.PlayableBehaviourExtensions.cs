@@ -13,9 +13,6 @@ namespace Arbor.Playables
         /// here would be handed straight to il2cpp_runtime_invoke.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_IsActive_Public_Static_Boolean_PlayableBehaviour_0;
-        /// <summary>
-        /// Activate takes two extra booleans, yet no wrapper for it is defined in this class.
-        /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_Activate_Public_Static_Void_PlayableBehaviour_Boolean_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_Pause_Public_Static_Void_PlayableBehaviour_0;
         private static readonly IntPtr NativeMethodInfoPtr_Resume_Public_Static_Void_PlayableBehaviour_0;
@@ -44,6 +41,17 @@ namespace Arbor.Playables
             // The native bool comes back boxed, so it is unboxed and read through a pointer; this
             // assumes the returned object is non-null whenever no exception was raised.
             return *(bool*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(gcHandle);
+        }
+        public static unsafe void Activate(this PlayableBehaviour playableBehaviour, bool active, bool flag)
+        {
+            IntPtr ptr;
+            IntPtr* intPtr = stackalloc IntPtr[3];
+            *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)playableBehaviour);
+            // The booleans are value types, so their slots hold the addresses of the values.
+            intPtr[1] = (IntPtr)(&active);
+            intPtr[2] = (IntPtr)(&flag);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayableBehaviourExtensions.NativeMethodInfoPtr_Activate_Public_Static_Void_PlayableBehaviour_Boolean_Boolean_0, (IntPtr)0, (void**)intPtr, out ptr);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 578316, RefRangeEnd = 578317, XrefRangeStart = 578313, XrefRangeEnd = 578316, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
