@@ -1,0 +1,87 @@
+using System;
+using Arbor.PlayerLoop;
+using Arbor.Threading.Tasks;
+using Il2CppInterop.Runtime;
+using StandIn;
+using UnityEngine.LowLevel;
+
+namespace Arbor.Tests
+{
+    /// <summary>Job 12: timing and scheduling.</summary>
+    public class TimingTests
+    {
+        private class Update { }
+
+        private class Tick { }
+
+        private static unsafe IntPtr TypeObject(IntPtr klass) => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(klass)).Pointer;
+
+        private static unsafe PlayerLoopSystem NewSystem<T>()
+        {
+            var system = new PlayerLoopSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerLoopSystem>.NativeClassPtr));
+            *(IntPtr*)IL2CPP.il2cpp_object_unbox(system.Pointer) = TypeObject(Il2CppClassPointerStore<T>.NativeClassPtr);
+            return system;
+        }
+
+        [Fact]
+        public unsafe void CurrentTimeIsReadForTwoTimeTypes()
+        {
+            // The game's clock: 12 scaled seconds at a time scale of 0.5.
+            Native.Body<TimeUtility>(100666521, (self, args) => NativeRuntime.Box(args.Value<TimeType>(0) == TimeType.Unscaled ? 12f / 0.5f : 12f));
+
+            Assert.Equal(12f, TimeUtility.CurrentTime(TimeType.Normal));
+            Assert.Equal(24f, TimeUtility.CurrentTime(TimeType.Unscaled));
+        }
+
+        [Fact]
+        public unsafe void PlayerLoopSystemIsInsertedAndFound()
+        {
+            // The game's systems hold their type first and one sub-system's type after it. Insert<T>
+            // puts the sub-system into the parent if the parent is of type T.
+            IntPtr TypeArgument(NativeArgs args) => TypeObject(NativeRuntime.GenericArguments(args.Method)[0]);
+            NativeRuntime.SetBody(Native.Method<PlayerLoopUtility>(100666665), (self, args) =>
+            {
+                var parent = (IntPtr*)IL2CPP.il2cpp_object_unbox(args[2]);
+                if (parent[0] == TypeArgument(args))
+                    (parent[1], *(bool*)args[1]) = (*(IntPtr*)args[0], true);
+                return NativeRuntime.Box(*(bool*)args[1]);
+            });
+            NativeRuntime.SetBody(Native.Method<PlayerLoopUtility>(100666667), (self, args) => NativeRuntime.Box(((IntPtr*)IL2CPP.il2cpp_object_unbox(args[0]))[1] == TypeArgument(args)));
+            var root = NewSystem<Update>();
+            bool inserted = false;
+
+            Assert.False(PlayerLoopUtility.Contains<Tick>(ref root));
+            Assert.True(PlayerLoopUtility.Insert<Update>(NewSystem<Tick>(), ref inserted, ref root));
+            Assert.True(inserted);
+            Assert.True(PlayerLoopUtility.Contains<Tick>(ref root));
+        }
+
+        [Fact]
+        public unsafe void YieldAwaitableIsCreatedThroughItsConstructor()
+        {
+            // A struct's native constructor gets the address of its data, where the game writes the
+            // dispatcher at the field's offset less the object header.
+            var header = (int)IL2CPP.il2cpp_object_unbox(IntPtr.Zero);
+            var dispatcherField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<YieldAwaitable>.NativeClassPtr, "dispatcher");
+            Native.Body<YieldAwaitable>(100666600, (self, args) => { *(IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(dispatcherField) - header) = args[0]; return IntPtr.Zero; });
+            var dispatcher = new IActionDispatcher(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IActionDispatcher>.NativeClassPtr));
+            var token = new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr));
+
+            Assert.Equal(dispatcher.Pointer, new YieldAwaitable(dispatcher, token).dispatcher.Pointer);
+        }
+
+        [Fact]
+        public unsafe void ProfilerScopeBeginsAndEndsTheNamedSample()
+        {
+            // The game's profiler records the samples begun; ending one marks the scope disposed.
+            var samples = new System.Collections.Generic.List<string>();
+            Native.Body<ProfilerScope>(100666057, (self, args) => { samples.Add(IL2CPP.Il2CppStringToManaged(args[0])); return IntPtr.Zero; });
+            Native.Body<ProfilerScope>(100666058, (self, args) => { *(bool*)self = true; return IntPtr.Zero; });
+            var scope = new ProfilerScope("Tick");
+            scope.Dispose();
+
+            Assert.Equal(new[] { "Tick" }, samples);
+            Assert.True(scope._Disposed);
+        }
+    }
+}
