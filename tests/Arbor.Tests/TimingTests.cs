@@ -1,5 +1,6 @@
 using System;
 using Arbor.PlayerLoop;
+using Arbor.TaskSystem;
 using Arbor.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using StandIn;
@@ -57,8 +58,12 @@ namespace Arbor.Tests
         }
 
         [Fact]
-        public unsafe void YieldAwaitableIsCreatedThroughItsConstructor()
+        public unsafe void TimerTaskAndYieldAwaitableAreCreatedThroughTheirConstructors()
         {
+            var constructed = IntPtr.Zero;
+            Native.Body<TimerTask>(100666598, (self, args) => { constructed = self; return IntPtr.Zero; });
+            Assert.Equal(new TimerTask().Pointer, constructed);
+
             // A struct's native constructor gets the address of its data, where the game writes the
             // dispatcher at the field's offset less the object header.
             var header = (int)IL2CPP.il2cpp_object_unbox(IntPtr.Zero);
