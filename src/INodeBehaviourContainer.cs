@@ -32,6 +32,28 @@ public class INodeBehaviourContainer : Il2CppInterop.Runtime.InteropTypes.Il2Cpp
 		return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
+	public virtual unsafe T GetNodeBehaviour<T>(int index)
+	{
+		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint num = default(nint);
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&index);
+		nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetNodeBehaviour_Public_Abstract_Virtual_New_T_Int32_0<T>.Pointer), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+		return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
+	}
+
+	public virtual unsafe void SetNodeBehaviour(int index, NodeBehaviour behaviour)
+	{
+		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint num = default(nint);
+		nint* ptr = stackalloc nint[2];
+		*ptr = (nint)(&index);
+		ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(behaviour);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNodeBehaviour_Public_Abstract_Virtual_New_Void_Int32_NodeBehaviour_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+	}
+
 	static INodeBehaviourContainer()
 	{
 		// Must run first, because the method lookups below resolve against this class pointer.

@@ -73,6 +73,48 @@ public class INodeGraphContainer : Il2CppObjectBase
         return *(int*)IL2CPP.il2cpp_object_unbox(ptr1);
     }
 
+    public unsafe virtual T GetNodeGraph<T>(int index)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* args = stackalloc nint[1];
+        args[0] = (nint)(&index);
+        var ptr1 = IL2CPP.il2cpp_runtime_invoke(
+            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+                MethodInfoStoreGeneric_GetNodeGraph_Public_Abstract_Virtual_New_T_Int32_0<T>.Pointer),
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.PointerToValueGeneric<T>(ptr1, false, true);
+    }
+
+    public unsafe virtual void SetNodeGraph(int index, NodeGraph graph)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* args = stackalloc nint[2];
+        args[0] = (nint)(&index);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(graph);
+        IL2CPP.il2cpp_runtime_invoke(
+            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+                NativeMethodInfoPtr_SetNodeGraph_Public_Abstract_Virtual_New_Void_Int32_NodeGraph_0),
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe virtual void OnFinishNodeGraph(NodeGraph graph, bool success)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* args = stackalloc nint[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(graph);
+        args[1] = (nint)(&success);
+        IL2CPP.il2cpp_runtime_invoke(
+            IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
+                NativeMethodInfoPtr_OnFinishNodeGraph_Public_Abstract_Virtual_New_Void_NodeGraph_Boolean_0),
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Holds one closed generic method per T. It is built the first time Pointer is used for that T
     /// and then cached in that T's static field.

@@ -241,6 +241,29 @@ public partial class NodeGraph : MonoBehaviour
 		return IL2CPP.PointerToValueGeneric<GraphType>(intPtr, false, true);
 	}
 
+	public static unsafe GraphType Instantiate<GraphType>(GraphType sourceGraph, bool flag) where GraphType : NodeGraph
+	{
+		IntPtr exc;
+		IntPtr* param = stackalloc IntPtr[2];
+		*param = IL2CPP.Il2CppObjectBaseToPtr(sourceGraph);
+		param[1] = (IntPtr)(&flag);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Instantiate_Public_Static_GraphType_GraphType_Boolean_0<GraphType>.Pointer, IntPtr.Zero, (void**)param, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.PointerToValueGeneric<GraphType>(intPtr, false, true);
+	}
+
+	public static unsafe GraphType Instantiate<GraphType>(GraphType sourceGraph, NodeBehaviour ownerBehaviour, bool flag) where GraphType : NodeGraph
+	{
+		IntPtr exc;
+		IntPtr* param = stackalloc IntPtr[3];
+		*param = IL2CPP.Il2CppObjectBaseToPtr(sourceGraph);
+		param[1] = IL2CPP.Il2CppObjectBaseToPtr(ownerBehaviour);
+		param[2] = (IntPtr)(&flag);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Instantiate_Public_Static_GraphType_GraphType_NodeBehaviour_Boolean_0<GraphType>.Pointer, IntPtr.Zero, (void**)param, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.PointerToValueGeneric<GraphType>(intPtr, false, true);
+	}
+
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 566107, RefRangeEnd = 566111, XrefRangeStart = 566101, XrefRangeEnd = 566107, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe void Destroy(NodeGraph nodeGraph)

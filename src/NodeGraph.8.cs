@@ -213,6 +213,17 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 			NodeGraph.NodeGraphCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NodeGraph.NodeGraphCallback>.NativeClassPtr, 100664654);
 		}
 
+		public unsafe NodeGraphCallback(Il2CppSystem.Object @object, System.IntPtr method)
+			: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<NodeGraph.NodeGraphCallback>.NativeClassPtr))
+		{
+			System.IntPtr intPtr = default(System.IntPtr);
+			System.IntPtr* ptr = stackalloc System.IntPtr[2];
+			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)@object);
+			ptr[1] = (System.IntPtr)(&method);
+			_ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.NodeGraphCallback.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		public NodeGraphCallback(System.IntPtr pointer)
 			: base(pointer)
 		{

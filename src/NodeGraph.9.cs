@@ -70,6 +70,63 @@ public class NodeList<T> : Il2CppSystem.Object where T : Node
         }
     }
 
+    public unsafe T this[int index]
+    {
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exception;
+            void** args = stackalloc void*[1];
+            args[0] = &index;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_T_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+        }
+    }
+
+    public unsafe int IndexOf(T node)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exception;
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Int32_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe T GetFromID(int id)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exception;
+        void** args = stackalloc void*[1];
+        args[0] = &id;
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFromID_Public_T_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+    }
+
+    public unsafe void Add(T node)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exception;
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public unsafe bool Remove(T node)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exception;
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Boolean_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     /// <summary>
     /// Forwards to the native serialization hook; the native side decides what it writes from the
     /// list and the dictionary.

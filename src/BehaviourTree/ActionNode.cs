@@ -14,15 +14,23 @@ namespace Arbor.BehaviourTree;
 [Serializable]
 public sealed class ActionNode : TreeBehaviourNode
 {
-	/// <summary>
-	/// Filled once by the static constructor from a metadata token and never used by any member of
-	/// this type.
-	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_NodeGraph_Int32_Type_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_CreateActionBehaviour_Public_ActionBehaviour_Type_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_OnExecute_Protected_Virtual_Void_0;
+
+	public unsafe ActionNode(NodeGraph nodeGraph, int nodeID, Il2CppSystem.Type classType)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActionNode>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[3];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nodeGraph);
+		ptr[1] = &nodeID;
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(classType);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_NodeGraph_Int32_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 583265, XrefRangeEnd = 583267, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

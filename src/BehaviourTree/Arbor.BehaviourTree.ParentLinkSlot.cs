@@ -34,6 +34,27 @@ public sealed class ParentLinkSlot : NodeLinkSlot
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	public unsafe void SetBranch(int branchID)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&branchID);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBranch_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe bool RemoveBranch(int branchID)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&branchID);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveBranch_Internal_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	/// <summary>
 	/// The class pointer is resolved and initialized before any lookup, because the field and
 	/// method lookups below all need it.

@@ -42,6 +42,13 @@ namespace Arbor.BehaviourTree
                 // the returned object.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1] { (IntPtr)(&value) };
+                IL2CPP.il2cpp_runtime_invoke(Service.NativeMethodInfoPtr_set_behaviourEnabled_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ___exception_ptr);
+                Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
+            }
         }
 
         [CachedScanResults(RefRangeStart = 584459, RefRangeEnd = 584461, XrefRangeStart = 584443, XrefRangeEnd = 584459, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -32,6 +32,27 @@ public sealed class ChildLinkSlot : NodeLinkSlot
         Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
     }
     
+    public unsafe void SetBranch(Int32 branchID)
+    {
+        var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ___args = stackalloc IntPtr[1];
+        *___args = (IntPtr)(&branchID);
+        var ___exceptionPtr = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(ChildLinkSlot.NativeMethodInfoPtr_SetBranch_Internal_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
+        Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
+    }
+    
+    public unsafe Boolean RemoveBranch(Int32 branchID)
+    {
+        var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ___args = stackalloc IntPtr[1];
+        *___args = (IntPtr)(&branchID);
+        var ___exceptionPtr = default(IntPtr);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(ChildLinkSlot.NativeMethodInfoPtr_RemoveBranch_Internal_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
+        Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
+        return *(Boolean*) (void*) IL2CPP.il2cpp_object_unbox(__0);
+    }
+    
     static ChildLinkSlot()
     {
         Il2CppClassPointerStore<ChildLinkSlot>.NativeClassPtr = IL2CPP.GetIl2CppClass("Arbor.dll", "Arbor.BehaviourTree", "ChildLinkSlot");

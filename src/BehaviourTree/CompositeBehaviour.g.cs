@@ -66,6 +66,17 @@ public class CompositeBehaviour : TreeNodeBehaviour
         return *(Int32*) (void*) IL2CPP.il2cpp_object_unbox(__0);
     }
     
+    public virtual unsafe Int32 GetNextIndex(Int32 index)
+    {
+        var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ___args = stackalloc IntPtr[1];
+        *___args = (IntPtr)(&index);
+        var ___exceptionPtr = default(IntPtr);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNextIndex_Public_Virtual_New_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
+        Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
+        return *(Int32*) (void*) IL2CPP.il2cpp_object_unbox(__0);
+    }
+    
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 584099, XrefRangeEnd = 584111, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe Int32 GetInterruptIndex(Arbor.BehaviourTree.TreeNodeBase node)
@@ -77,6 +88,17 @@ public class CompositeBehaviour : TreeNodeBehaviour
         var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInterruptIndex_Public_Virtual_New_Int32_TreeNodeBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
         return *(Int32*) (void*) IL2CPP.il2cpp_object_unbox(__0);
+    }
+    
+    public virtual unsafe Boolean CanExecute(NodeStatus childStatus)
+    {
+        var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var ___args = stackalloc IntPtr[1];
+        *___args = (IntPtr)(&childStatus);
+        var ___exceptionPtr = default(IntPtr);
+        var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanExecute_Public_Virtual_New_Boolean_NodeStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
+        Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
+        return *(Boolean*) (void*) IL2CPP.il2cpp_object_unbox(__0);
     }
     
     [CallerCount(4)]

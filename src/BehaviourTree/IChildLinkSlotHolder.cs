@@ -20,6 +20,37 @@ public class IChildLinkSlotHolder : Il2CppObjectBase
 
 	private static readonly nint NativeMethodInfoPtr_OnCalculateChildPriority_Public_Abstract_Virtual_New_Int32_Int32_0;
 
+	public virtual unsafe void ConnectChildLinkSlot(int branchID)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exception;
+		nint* args = stackalloc nint[1];
+		*args = (nint)(&branchID);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ConnectChildLinkSlot_Public_Abstract_Virtual_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe void DisconnectChildLinkSlot(int branchID)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exception;
+		nint* args = stackalloc nint[1];
+		*args = (nint)(&branchID);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DisconnectChildLinkSlot_Public_Abstract_Virtual_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe int OnCalculateChildPriority(int branchID)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exception;
+		nint* args = stackalloc nint[1];
+		*args = (nint)(&branchID);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCalculateChildPriority_Public_Abstract_Virtual_New_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	static IChildLinkSlotHolder()
 	{
 		// The class pointer is stored first because the three method lookups below read it, so
