@@ -526,7 +526,7 @@ namespace StandIn
                 for (int i = 0; i < parameters.Length; i++)
                 {
                     var type = parameters[i].ParameterType;
-                    values[i] = type.IsValueType ? Marshal.PtrToStructure((IntPtr)args[i], type) : ToManaged((IntPtr)args[i], type);
+                    values[i] = type.IsEnum ? Enum.ToObject(type, Marshal.PtrToStructure((IntPtr)args[i], Enum.GetUnderlyingType(type))!) : type.IsValueType ? Marshal.PtrToStructure((IntPtr)args[i], type) : ToManaged((IntPtr)args[i], type);
                 }
                 result = target.DynamicInvoke(values);
             }
