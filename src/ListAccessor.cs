@@ -140,6 +140,136 @@ public sealed class ListAccessor : Il2CppSystem.Object
 		return result == IntPtr.Zero ? null : new Arbor.ListAccessor(result);
 	}
 
+	public unsafe Il2CppSystem.Collections.IList NewArray(int length)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		ptr[0] = (IntPtr)(&length);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ListAccessor.NativeMethodInfoPtr_NewArray_Public_IList_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IList(result);
+	}
+
+	public unsafe Il2CppSystem.Collections.IList SetElement(Il2CppSystem.Collections.IList instance, int index, Il2CppSystem.Object value, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[4];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(instance);
+		ptr[1] = (IntPtr)(&index);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(value);
+		ptr[3] = (IntPtr)(&instanceType);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ListAccessor.NativeMethodInfoPtr_SetElement_Public_IList_IList_Int32_Object_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IList(result);
+	}
+
+	public unsafe Il2CppSystem.Collections.IList AddElement(Il2CppSystem.Collections.IList instance, Il2CppSystem.Object value, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[3];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(instance);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
+		ptr[2] = (IntPtr)(&instanceType);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ListAccessor.NativeMethodInfoPtr_AddElement_Public_IList_IList_Object_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IList(result);
+	}
+
+	public unsafe Il2CppSystem.Collections.IList InsertElement(Il2CppSystem.Collections.IList instance, int index, Il2CppSystem.Object value, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[4];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(instance);
+		ptr[1] = (IntPtr)(&index);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(value);
+		ptr[3] = (IntPtr)(&instanceType);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ListAccessor.NativeMethodInfoPtr_InsertElement_Public_IList_IList_Int32_Object_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IList(result);
+	}
+
+	public unsafe Il2CppSystem.Collections.IList RemoveElement(Il2CppSystem.Collections.IList instance, Il2CppSystem.Object value, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[3];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(instance);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
+		ptr[2] = (IntPtr)(&instanceType);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ListAccessor.NativeMethodInfoPtr_RemoveElement_Public_IList_IList_Object_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IList(result);
+	}
+
+	public unsafe void Copy(Il2CppSystem.Collections.IList sourceArray, int sourceIndex, Il2CppSystem.Collections.IList destinationArray, int destinationIndex, int length)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[5];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(sourceArray);
+		ptr[1] = (IntPtr)(&sourceIndex);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(destinationArray);
+		ptr[3] = (IntPtr)(&destinationIndex);
+		ptr[4] = (IntPtr)(&length);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(ListAccessor.NativeMethodInfoPtr_Copy_Private_Void_IList_Int32_IList_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe Il2CppSystem.Collections.IList Internal_RemoveAtIndex(Il2CppSystem.Collections.IList instance, int index, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[3];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(instance);
+		ptr[1] = (IntPtr)(&index);
+		ptr[2] = (IntPtr)(&instanceType);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ListAccessor.NativeMethodInfoPtr_Internal_RemoveAtIndex_Private_IList_IList_Int32_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IList(result);
+	}
+
+	public unsafe Il2CppSystem.Collections.IList RemoveAtIndex(Il2CppSystem.Collections.IList instance, int index, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[3];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(instance);
+		ptr[1] = (IntPtr)(&index);
+		ptr[2] = (IntPtr)(&instanceType);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ListAccessor.NativeMethodInfoPtr_RemoveAtIndex_Public_IList_IList_Int32_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IList(result);
+	}
+
+	public unsafe Il2CppSystem.Collections.IList Clear(Il2CppSystem.Collections.IList instance, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(instance);
+		ptr[1] = (IntPtr)(&instanceType);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ListAccessor.NativeMethodInfoPtr_Clear_Public_IList_IList_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IList(result);
+	}
+
+	public unsafe static int Internal_LastIndexOf(Il2CppSystem.Collections.IList instance, Il2CppSystem.Object value, int startIndex, int count)
+	{
+		IntPtr* ptr = stackalloc IntPtr[4];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(instance);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
+		ptr[2] = (IntPtr)(&startIndex);
+		ptr[3] = (IntPtr)(&count);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ListAccessor.NativeMethodInfoPtr_Internal_LastIndexOf_Private_Static_Int32_IList_Object_Int32_Int32_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	static ListAccessor()
 	{
 		// Class setup must run before any member below is used, since every member reads the class
@@ -155,8 +285,6 @@ public sealed class ListAccessor : Il2CppSystem.Object
 		// the game build the bridge was made for; a mismatch binds the wrong method or none.
 		ListAccessor.NativeMethodInfoPtr__ctor_Internal_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListAccessor>.NativeClassPtr, 100664304);
 		ListAccessor.NativeMethodInfoPtr_NewList_Public_IList_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListAccessor>.NativeClassPtr, 100664305);
-		// Several handles resolved here, such as NewArray, SetElement and Copy, have no wrapper in
-		// this class and are only stored.
 		ListAccessor.NativeMethodInfoPtr_NewArray_Public_IList_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListAccessor>.NativeClassPtr, 100664306);
 		ListAccessor.NativeMethodInfoPtr_SetElement_Public_IList_IList_Int32_Object_ListInstanceType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListAccessor>.NativeClassPtr, 100664307);
 		ListAccessor.NativeMethodInfoPtr_AddElement_Public_IList_IList_Object_ListInstanceType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListAccessor>.NativeClassPtr, 100664308);
