@@ -34,6 +34,16 @@ namespace Arbor.ValueFlow
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
+        public unsafe virtual void Arbor_ValueFlow_IValueSetter_System_Int32__SetValue(int value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(EnumContainer<T>.NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_System_Int32__SetValue_Private_Virtual_Final_New_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         /// <summary>
         /// Allocates a fresh native object, then runs its native constructor; a native exception is
         /// rethrown as a managed one.

@@ -7,12 +7,23 @@ using Il2CppSystem;
 namespace Arbor.ValueFlow
 {
     /// <summary>
-    /// Typed setter interface wrapper; only the native method pointer is resolved here, with no
-    /// managed call for it.
+    /// Typed setter interface wrapper.
     /// </summary>
     public class IValueSetter<T> : Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_SetValue_Public_Abstract_Virtual_New_Void_T_0;
+
+        public unsafe virtual void SetValue(T value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            object obj = value;
+            *ptr = typeof(T).IsValueType ? (IntPtr)(&value) : (obj is string ? IL2CPP.ManagedStringToIl2Cpp((string)obj) : IL2CPP.Il2CppObjectBaseToPtr(obj as Il2CppObjectBase));
+            // Virtual dispatch picks the implementing class's method for this object.
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IValueSetter<T>.NativeMethodInfoPtr_SetValue_Public_Abstract_Virtual_New_Void_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
         static IValueSetter()
         { 

@@ -27,6 +27,21 @@ namespace Arbor.ValueFlow
         {
         }
 
+        public unsafe virtual bool TryGetValue<T>(out T value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            // A value type is written in place; a reference comes back as an object pointer.
+            T result = default;
+            IntPtr obj = IntPtr.Zero;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = typeof(T).IsValueType ? (IntPtr)(&result) : (IntPtr)(&obj);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_TryGetValue_Public_Abstract_Virtual_New_Boolean_byref_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            value = typeof(T).IsValueType ? result : IL2CPP.PointerToValueGeneric<T>(obj, false, false);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
+        }
+
         /// <summary>
         /// One nested class per T caches the closed method, built lazily on first access.
         /// </summary>

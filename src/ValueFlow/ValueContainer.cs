@@ -50,6 +50,17 @@ namespace Arbor.ValueFlow
             return (result == IntPtr.Zero) ? null : new Object(result);
         }
 
+        public unsafe virtual void SetValue(T value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            object obj = value;
+            *ptr = typeof(T).IsValueType ? (IntPtr)(&value) : (obj is string ? IL2CPP.ManagedStringToIl2Cpp((string)obj) : IL2CPP.Il2CppObjectBaseToPtr(obj as Il2CppObjectBase));
+            IL2CPP.il2cpp_runtime_invoke(ValueContainer<T>.NativeMethodInfoPtr_SetValue_Public_Virtual_Final_New_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         /// <summary>
         /// Passes the argument as a one-slot native argument array.
         /// </summary>

@@ -7,19 +7,41 @@ using Il2CppSystem;
 namespace Arbor.ValueFlow
 {
     /// <summary>
-    /// Holds only the pointer for the static generic TryGetValue extension; no managed call is
-    /// exposed.
+    /// Wrapper for the native static generic TryGetValue extension.
     /// </summary>
     public static class ValueContainerExtensions
     {
         private static readonly IntPtr NativeMethodInfoPtr_TryGetValue_Public_Static_Boolean_IValueGetter_byref_T_0;
 
+        static ValueContainerExtensions()
+        {
+            // A static class cannot be a type argument, so its class pointer is held in a local;
+            // the method has no token in the code and is found by name and signature.
+            IntPtr klass = IL2CPP.GetIl2CppClass("Arbor.dll", "Arbor.ValueFlow", "ValueContainerExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            ValueContainerExtensions.NativeMethodInfoPtr_TryGetValue_Public_Static_Boolean_IValueGetter_byref_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "TryGetValue", "System.Boolean", "Arbor.ValueFlow.IValueGetter", "T&");
+        }
+
+        public static unsafe bool TryGetValue<T>(this IValueGetter getter, out T value)
+        {
+            IntPtr exc;
+            T result = default;
+            IntPtr obj = IntPtr.Zero;
+            IntPtr* ptr = stackalloc IntPtr[2];
+            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(getter);
+            ptr[1] = typeof(T).IsValueType ? (IntPtr)(&result) : (IntPtr)(&obj);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_TryGetValue_Public_Static_Boolean_IValueGetter_byref_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            value = typeof(T).IsValueType ? result : IL2CPP.PointerToValueGeneric<T>(obj, false, false);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
+        }
+
         /// <summary>
-        /// Per-T cache slot for the closed generic method pointer; nothing here assigns it.
+        /// Per-T cache slot for the closed generic method pointer, built on first use.
         /// </summary>
         private sealed class MethodInfoStoreGeneric_TryGetValue_Public_Static_Boolean_IValueGetter_byref_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ValueContainerExtensions.NativeMethodInfoPtr_TryGetValue_Public_Static_Boolean_IValueGetter_byref_T_0, IL2CPP.GetIl2CppClass("Arbor.dll", "Arbor.ValueFlow", "ValueContainerExtensions"))).MakeGenericMethod((Il2CppReferenceArray<Il2CppSystem.Type>)(object)new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }
