@@ -217,6 +217,16 @@ public sealed class ObjectPoolSingleton : ComponentSingleton<ObjectPoolSingleton
 
 		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
+		public unsafe _Load_d__18(int __1__state)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectPoolSingleton._Load_d__18>.NativeClassPtr))
+		{
+			IntPtr exc = default(IntPtr);
+			// The initial state is passed by address, as every value-type argument is.
+			void** param = stackalloc void*[1] { &__1__state };
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ObjectPoolSingleton._Load_d__18.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		[CallerCount(11418)]
 		[CachedScanResults(RefRangeStart = 5179, RefRangeEnd = 16597, XrefRangeStart = 5179, XrefRangeEnd = 16597, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_IDisposable_Dispose()

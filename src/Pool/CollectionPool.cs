@@ -53,6 +53,15 @@ public class CollectionPool<TCollection, TItem> : Il2CppSystem.Object where TCol
       return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TCollection>(num, isFieldPointer_: false, includesHeader: true);
     }
 
+    public unsafe void __cctor_b__5_1(TCollection l) {
+      _ = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      nint produce;
+      nint* local3 = stackalloc nint[1];
+      *local3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((object)l as Il2CppObjectBase);
+      nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c.NativeMethodInfoPtr___cctor_b__5_1_Internal_Void_TCollection_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local3, out produce);
+      Il2CppException.RaiseExceptionIfNecessary(produce);
+    }
+
     static __c()
     {
       // The nested type is found on the outer CollectionPool class pointer, so the outer static
@@ -120,6 +129,26 @@ public class CollectionPool<TCollection, TItem> : Il2CppSystem.Object where TCol
     Il2CppException.RaiseExceptionIfNecessary(produce);
     // Result pointer includes the object header and is converted as a reference to TCollection.
     return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TCollection>(num, isFieldPointer_: false, includesHeader: true);
+  }
+
+  public static unsafe global::Arbor.Pool.PooledObject<TCollection> Get(out TCollection value) {
+    nint produce;
+    nint obj = 0;
+    nint* local12 = stackalloc nint[1];
+    // The out argument is the address of a slot that the native method fills with an object pointer.
+    *local12 = (nint)(&obj);
+    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeMethodInfoPtr_Get_Public_Static_PooledObject_1_TCollection_byref_TCollection_0, 0, (void**)local12, out produce);
+    Il2CppException.RaiseExceptionIfNecessary(produce);
+    value = global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TCollection>(obj, isFieldPointer_: false, includesHeader: true);
+    return new global::Arbor.Pool.PooledObject<TCollection>(num);
+  }
+
+  public static unsafe void Release(TCollection toRelease) {
+    nint produce;
+    nint* local12 = stackalloc nint[1];
+    *local12 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((object)toRelease as Il2CppObjectBase);
+    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeMethodInfoPtr_Release_Public_Static_Void_TCollection_0, 0, (void**)local12, out produce);
+    Il2CppException.RaiseExceptionIfNecessary(produce);
   }
 
   [CallerCount(1864)]

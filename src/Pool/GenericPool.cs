@@ -36,6 +36,26 @@ public class GenericPool<T> : Il2CppSystem.Object where T : class, new() {
     return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(num, isFieldPointer_: false, includesHeader: true);
   }
 
+  public static unsafe global::Arbor.Pool.PooledObject<T> Get(out T value) {
+    nint produce;
+    nint obj = 0;
+    nint* local12 = stackalloc nint[1];
+    // The out argument is the address of a slot that the native method fills with an object pointer.
+    *local12 = (nint)(&obj);
+    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.GenericPool<T>.NativeMethodInfoPtr_Get_Public_Static_PooledObject_1_T_byref_T_0, 0, (void**)local12, out produce);
+    Il2CppException.RaiseExceptionIfNecessary(produce);
+    value = global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(obj, isFieldPointer_: false, includesHeader: true);
+    return new global::Arbor.Pool.PooledObject<T>(num);
+  }
+
+  public static unsafe void Release(T toRelease) {
+    nint produce;
+    nint* local12 = stackalloc nint[1];
+    *local12 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((object)toRelease as Il2CppObjectBase);
+    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.GenericPool<T>.NativeMethodInfoPtr_Release_Public_Static_Void_T_0, 0, (void**)local12, out produce);
+    Il2CppException.RaiseExceptionIfNecessary(produce);
+  }
+
   [CallerCount(1864)]
   [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe GenericPool()

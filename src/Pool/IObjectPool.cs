@@ -53,6 +53,29 @@ public class IObjectPool<T> : Il2CppObjectBase where T : class
     return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(num, isFieldPointer_: false, includesHeader: true);
   }
 
+  public virtual unsafe global::Arbor.Pool.PooledObject<T> Get(out T value)
+  {
+    _ = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    nint produce;
+    nint obj = 0;
+    nint* local11 = stackalloc nint[1];
+    *local11 = (nint)(&obj);
+    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Arbor.Pool.IObjectPool<T>.NativeMethodInfoPtr_Get_Public_Abstract_Virtual_New_PooledObject_1_T_byref_T_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local11, out produce);
+    Il2CppException.RaiseExceptionIfNecessary(produce);
+    value = global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(obj, isFieldPointer_: false, includesHeader: true);
+    return new global::Arbor.Pool.PooledObject<T>(num);
+  }
+
+  public virtual unsafe void Release(T element)
+  {
+    _ = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    nint produce;
+    nint* local11 = stackalloc nint[1];
+    *local11 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((object)element as Il2CppObjectBase);
+    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::Arbor.Pool.IObjectPool<T>.NativeMethodInfoPtr_Release_Public_Abstract_Virtual_New_Void_T_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local11, out produce);
+    Il2CppException.RaiseExceptionIfNecessary(produce);
+  }
+
   [CallerCount(0)]
   public virtual unsafe void Clear()
   {
@@ -72,8 +95,6 @@ public class IObjectPool<T> : Il2CppObjectBase where T : class
     // Tokens must be resolved against the closed class pointer set on the line above.
     global::Arbor.Pool.IObjectPool<T>.NativeMethodInfoPtr_get_CountInactive_Public_Abstract_Virtual_New_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Arbor.Pool.IObjectPool<T>>.NativeClassPtr, 100666642);
     global::Arbor.Pool.IObjectPool<T>.NativeMethodInfoPtr_Get_Public_Abstract_Virtual_New_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Arbor.Pool.IObjectPool<T>>.NativeClassPtr, 100666643);
-    // Resolved for completeness; no wrapper method here invokes this pointer or the Release
-    // pointer below.
     global::Arbor.Pool.IObjectPool<T>.NativeMethodInfoPtr_Get_Public_Abstract_Virtual_New_PooledObject_1_T_byref_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Arbor.Pool.IObjectPool<T>>.NativeClassPtr, 100666644);
     global::Arbor.Pool.IObjectPool<T>.NativeMethodInfoPtr_Release_Public_Abstract_Virtual_New_Void_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Arbor.Pool.IObjectPool<T>>.NativeClassPtr, 100666645);
     global::Arbor.Pool.IObjectPool<T>.NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Arbor.Pool.IObjectPool<T>>.NativeClassPtr, 100666646);

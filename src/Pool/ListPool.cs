@@ -36,6 +36,18 @@ public class ListPool<T> : Il2CppSystem.Object {
     return (num != 0) ? new global::Il2CppSystem.Collections.Generic.List<T>(ptr) : null;
   }
 
+  public static unsafe global::Arbor.Pool.PooledObject<global::Il2CppSystem.Collections.Generic.List<T>> Get(out global::Il2CppSystem.Collections.Generic.List<T> value) {
+    nint produce;
+    nint obj = 0;
+    nint* local12 = stackalloc nint[1];
+    // The out argument is the address of a slot that the native method fills with an object pointer.
+    *local12 = (nint)(&obj);
+    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.ListPool<T>.NativeMethodInfoPtr_Get_Public_Static_PooledObject_1_List_1_T_byref_List_1_T_0, 0, (void**)local12, out produce);
+    Il2CppException.RaiseExceptionIfNecessary(produce);
+    value = (obj != 0) ? new global::Il2CppSystem.Collections.Generic.List<T>(obj) : null;
+    return new global::Arbor.Pool.PooledObject<global::Il2CppSystem.Collections.Generic.List<T>>(num);
+  }
+
   [CallerCount(5)]
   [CachedScanResults(RefRangeStart = 577916, RefRangeEnd = 577921, XrefRangeStart = 577916, XrefRangeEnd = 577921, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public static unsafe void Release(global::Il2CppSystem.Collections.Generic.List<T> toRelease) {
