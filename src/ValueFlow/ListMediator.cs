@@ -202,6 +202,142 @@ public sealed class ListMediator<T> : ListMediator
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	public override unsafe void GetElement(Il2CppSystem.Collections.IList instance, int index, global::Arbor.IValueSetter setter)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[3]
+		{
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(instance),
+			&index,
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(setter)
+		};
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElement_Public_Virtual_Void_IList_Int32_IValueSetter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public override unsafe string GetElementString(Il2CppSystem.Collections.IList instance, int index)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[2]
+		{
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(instance),
+			&index
+		};
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementString_Public_Virtual_String_IList_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return IL2CPP.Il2CppStringToManaged(intPtr2);
+	}
+
+	public override unsafe Il2CppSystem.Collections.IList SetElement(Il2CppSystem.Collections.IList instance, int index, IValueGetter container, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[4]
+		{
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(instance),
+			&index,
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(container),
+			&instanceType
+		};
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetElement_Public_Virtual_IList_IList_Int32_IValueGetter_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppSystem.Collections.IList result = ((!(intPtr2 == IntPtr.Zero)) ? new Il2CppSystem.Collections.IList(intPtr2) : null);
+		return result;
+	}
+
+	public override unsafe Il2CppSystem.Collections.IList AddElement(Il2CppSystem.Collections.IList instance, IValueGetter container, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[3]
+		{
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(instance),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(container),
+			&instanceType
+		};
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddElement_Public_Virtual_IList_IList_IValueGetter_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppSystem.Collections.IList result = ((!(intPtr2 == IntPtr.Zero)) ? new Il2CppSystem.Collections.IList(intPtr2) : null);
+		return result;
+	}
+
+	public override unsafe Il2CppSystem.Collections.IList InsertElement(Il2CppSystem.Collections.IList instance, int index, IValueGetter container, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[4]
+		{
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(instance),
+			&index,
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(container),
+			&instanceType
+		};
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsertElement_Public_Virtual_IList_IList_Int32_IValueGetter_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppSystem.Collections.IList result = ((!(intPtr2 == IntPtr.Zero)) ? new Il2CppSystem.Collections.IList(intPtr2) : null);
+		return result;
+	}
+
+	public override unsafe Il2CppSystem.Collections.IList RemoveElement(Il2CppSystem.Collections.IList instance, IValueGetter container, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[3]
+		{
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(instance),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(container),
+			&instanceType
+		};
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveElement_Public_Virtual_IList_IList_IValueGetter_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppSystem.Collections.IList result = ((!(intPtr2 == IntPtr.Zero)) ? new Il2CppSystem.Collections.IList(intPtr2) : null);
+		return result;
+	}
+
+	public override unsafe Il2CppSystem.Collections.IList NewArray(int length)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[1] { &length };
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewArray_Public_Virtual_IList_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppSystem.Collections.IList result = ((!(intPtr2 == IntPtr.Zero)) ? new Il2CppSystem.Collections.IList(intPtr2) : null);
+		return result;
+	}
+
+	public override unsafe Il2CppSystem.Collections.IList RemoveAtIndex(Il2CppSystem.Collections.IList instance, int index, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[3]
+		{
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(instance),
+			&index,
+			&instanceType
+		};
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAtIndex_Public_Virtual_IList_IList_Int32_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppSystem.Collections.IList result = ((!(intPtr2 == IntPtr.Zero)) ? new Il2CppSystem.Collections.IList(intPtr2) : null);
+		return result;
+	}
+
+	public override unsafe Il2CppSystem.Collections.IList Clear(Il2CppSystem.Collections.IList instance, ListInstanceType instanceType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		void** ptr = stackalloc void*[2]
+		{
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(instance),
+			&instanceType
+		};
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_IList_IList_ListInstanceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppSystem.Collections.IList result = ((!(intPtr2 == IntPtr.Zero)) ? new Il2CppSystem.Collections.IList(intPtr2) : null);
+		return result;
+	}
+
 	/// <summary>
 	/// Runs once per closed T, on first use of ListMediator&lt;T&gt;, before any instance method
 	/// can read the method pointers below. The pointers belong to the native generic class closed
@@ -217,8 +353,7 @@ public sealed class ListMediator<T> : ListMediator
 		// this class.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ListMediator<T>>.NativeClassPtr);
 		// These are fixed metadata tokens in the native assembly, resolved against the closed
-		// class, so they stay valid only while that assembly is unchanged. Several fields are
-		// filled here but not read by any method in this class.
+		// class, so they stay valid only while that assembly is unchanged.
 		NativeMethodInfoPtr__ctor_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListMediator<T>>.NativeClassPtr, 100667044);
 		NativeMethodInfoPtr_GetElement_Public_Virtual_Void_IList_Int32_IValueSetter_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListMediator<T>>.NativeClassPtr, 100667045);
 		NativeMethodInfoPtr_GetElementString_Public_Virtual_String_IList_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListMediator<T>>.NativeClassPtr, 100667046);
