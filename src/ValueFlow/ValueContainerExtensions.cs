@@ -15,11 +15,9 @@ namespace Arbor.ValueFlow
 
         static ValueContainerExtensions()
         {
-            // A static class cannot be a type argument, so its class pointer is held in a local;
-            // the method has no token in the code and is found by name and signature.
             IntPtr klass = IL2CPP.GetIl2CppClass("Arbor.dll", "Arbor.ValueFlow", "ValueContainerExtensions");
             IL2CPP.il2cpp_runtime_class_init(klass);
-            ValueContainerExtensions.NativeMethodInfoPtr_TryGetValue_Public_Static_Boolean_IValueGetter_byref_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "TryGetValue", "System.Boolean", "Arbor.ValueFlow.IValueGetter", "T&");
+            NativeMethodInfoPtr_TryGetValue_Public_Static_Boolean_IValueGetter_byref_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "TryGetValue", "System.Boolean", "Arbor.ValueFlow.IValueGetter", "T&");
         }
 
         public static unsafe bool TryGetValue<T>(this IValueGetter getter, out T value)
@@ -37,11 +35,11 @@ namespace Arbor.ValueFlow
         }
 
         /// <summary>
-        /// Per-T cache slot for the closed generic method pointer, built on first use.
+        /// Per-T cache slot for the closed generic method pointer.
         /// </summary>
         private sealed class MethodInfoStoreGeneric_TryGetValue_Public_Static_Boolean_IValueGetter_byref_T_0<T>
         {
-            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ValueContainerExtensions.NativeMethodInfoPtr_TryGetValue_Public_Static_Boolean_IValueGetter_byref_T_0, IL2CPP.GetIl2CppClass("Arbor.dll", "Arbor.ValueFlow", "ValueContainerExtensions"))).MakeGenericMethod((Il2CppReferenceArray<Il2CppSystem.Type>)(object)new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TryGetValue_Public_Static_Boolean_IValueGetter_byref_T_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }
