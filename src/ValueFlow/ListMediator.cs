@@ -202,7 +202,7 @@ public sealed class ListMediator<T> : ListMediator
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	public override unsafe void GetElement(Il2CppSystem.Collections.IList instance, int index, global::Arbor.IValueSetter setter)
+	public unsafe void GetElement(Il2CppSystem.Collections.IList instance, int index, global::Arbor.IValueSetter setter)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -216,7 +216,7 @@ public sealed class ListMediator<T> : ListMediator
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	public override unsafe string GetElementString(Il2CppSystem.Collections.IList instance, int index)
+	public unsafe string GetElementString(Il2CppSystem.Collections.IList instance, int index)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -230,7 +230,7 @@ public sealed class ListMediator<T> : ListMediator
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
 
-	public override unsafe Il2CppSystem.Collections.IList SetElement(Il2CppSystem.Collections.IList instance, int index, IValueGetter container, ListInstanceType instanceType)
+	public unsafe Il2CppSystem.Collections.IList SetElement(Il2CppSystem.Collections.IList instance, int index, IValueGetter container, ListInstanceType instanceType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -247,7 +247,7 @@ public sealed class ListMediator<T> : ListMediator
 		return result;
 	}
 
-	public override unsafe Il2CppSystem.Collections.IList AddElement(Il2CppSystem.Collections.IList instance, IValueGetter container, ListInstanceType instanceType)
+	public unsafe Il2CppSystem.Collections.IList AddElement(Il2CppSystem.Collections.IList instance, IValueGetter container, ListInstanceType instanceType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -263,7 +263,7 @@ public sealed class ListMediator<T> : ListMediator
 		return result;
 	}
 
-	public override unsafe Il2CppSystem.Collections.IList InsertElement(Il2CppSystem.Collections.IList instance, int index, IValueGetter container, ListInstanceType instanceType)
+	public unsafe Il2CppSystem.Collections.IList InsertElement(Il2CppSystem.Collections.IList instance, int index, IValueGetter container, ListInstanceType instanceType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -280,7 +280,7 @@ public sealed class ListMediator<T> : ListMediator
 		return result;
 	}
 
-	public override unsafe Il2CppSystem.Collections.IList RemoveElement(Il2CppSystem.Collections.IList instance, IValueGetter container, ListInstanceType instanceType)
+	public unsafe Il2CppSystem.Collections.IList RemoveElement(Il2CppSystem.Collections.IList instance, IValueGetter container, ListInstanceType instanceType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -296,7 +296,7 @@ public sealed class ListMediator<T> : ListMediator
 		return result;
 	}
 
-	public override unsafe Il2CppSystem.Collections.IList NewArray(int length)
+	public unsafe Il2CppSystem.Collections.IList NewArray(int length)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -307,7 +307,7 @@ public sealed class ListMediator<T> : ListMediator
 		return result;
 	}
 
-	public override unsafe Il2CppSystem.Collections.IList RemoveAtIndex(Il2CppSystem.Collections.IList instance, int index, ListInstanceType instanceType)
+	public unsafe Il2CppSystem.Collections.IList RemoveAtIndex(Il2CppSystem.Collections.IList instance, int index, ListInstanceType instanceType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -323,7 +323,7 @@ public sealed class ListMediator<T> : ListMediator
 		return result;
 	}
 
-	public override unsafe Il2CppSystem.Collections.IList Clear(Il2CppSystem.Collections.IList instance, ListInstanceType instanceType)
+	public unsafe Il2CppSystem.Collections.IList Clear(Il2CppSystem.Collections.IList instance, ListInstanceType instanceType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

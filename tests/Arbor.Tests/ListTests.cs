@@ -16,18 +16,19 @@ namespace Arbor.Tests
         public unsafe void ListParameterElementsAddedReadAndRemoved()
         {
             var accessor = NewAccessor();
+            Native.Body<ListParameterBase<int>>(100664706, (self, args) => new IntListParameter(self).list.Pointer);
             Native.Body<ListAccessor>(100664308, (self, args) => { new List<int>(args[0]).Add(*(int*)NativeRuntime.Unbox(args[1])); return args[0]; });
             Native.Body<ListAccessor>(100664310, (self, args) => { new List<int>(args[0]).Remove(*(int*)NativeRuntime.Unbox(args[1])); return args[0]; });
-            var list = new List<int>();
-            var instance = new Il2CppSystem.Collections.IList(list.Pointer);
+            var parameter = new IntListParameter(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IntListParameter>.NativeClassPtr)) { list = new List<int>() };
+            var instance = new Il2CppSystem.Collections.IList(parameter.listInstance.Pointer);
 
             var same = accessor.AddElement(instance, Boxed(3), ListInstanceType.Keep);
             accessor.AddElement(same, Boxed(5), ListInstanceType.Keep);
             accessor.RemoveElement(instance, Boxed(3), ListInstanceType.Keep);
 
-            Assert.Equal(list.Pointer, same.Pointer);
-            Assert.Equal(1, list.Count);
-            Assert.Equal(5, list[0]);
+            Assert.Equal(parameter.list.Pointer, same.Pointer);
+            Assert.Equal(1, parameter.listInstance.Count);
+            Assert.Equal(5, parameter.listInstance[0]);
         }
 
         [Fact]

@@ -1,15 +1,35 @@
 using System;
+using Arbor.ObjectPooling;
 using Arbor.Pool;
 using Arbor.ValueFlow;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using StandIn;
+using UnityEngine;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 8: collection pools.</summary>
+    /// <summary>Job 7: pooled game objects; job 8: collection pools.</summary>
     public class PoolTests
     {
+        [Fact]
+        public void GameObjectPooledThroughObjectPoolSingletonAndHandedOutAgain()
+        {
+            var queues = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
+            var items = new System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Queue<IntPtr>>();
+            IntPtr singleton = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectPoolSingleton>.NativeClassPtr);
+            Native.Body<ComponentSingleton<ObjectPoolSingleton>>(100663454, (self, args) => singleton);
+            Native.Body<ObjectPoolSingleton>(100666781, (self, args) => queues.TryGetValue(args[0], out var queue) ? queue : queues[args[0]] = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PoolQueue>.NativeClassPtr));
+            Native.Body<PoolQueue>(100666819, (self, args) => { (items.TryGetValue(self, out var queue) ? queue : items[self] = new()).Enqueue(args[0]); return IntPtr.Zero; });
+            Native.Body<PoolQueue>(100666820, (self, args) => items[self].Dequeue());
+            var original = new GameObject(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr));
+            var instance = new PoolObject(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PoolObject>.NativeClassPtr));
+
+            ObjectPoolSingleton.instance.GetPool(original).Enqueue(instance);
+
+            Assert.Equal(instance.Pointer, ObjectPoolSingleton.instance.GetPool(original).Dequeue().Pointer);
+        }
+
         [Fact]
         public unsafe void ObjectTakenFromGenericPoolReleasedBackAndListFromListPool()
         {
