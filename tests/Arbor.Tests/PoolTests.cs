@@ -34,29 +34,29 @@ namespace Arbor.Tests
         public unsafe void ObjectTakenFromGenericPoolReleasedBackAndListFromListPool()
         {
             var pooled = new System.Collections.Generic.Stack<IntPtr>();
-            Native.Body<GenericPool<ValueContainer<int>>>(100666640, (self, args) => { pooled.Push(args[0]); return IntPtr.Zero; });
-            Native.Body<GenericPool<ValueContainer<int>>>(100666639, (self, args) =>
+            NativeMethodBody release = (self, args) => { pooled.Push(args[0]); return IntPtr.Zero; };
+            NativeMethodBody get = (self, args) =>
             {
                 IntPtr item = pooled.Pop();
                 args.Set(0, item);
-                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<PooledObject<ValueContainer<int>>>.NativeClassPtr, (IntPtr)(&item));
-            });
-            Native.Body<ListPool<int>>(100666648, (self, args) =>
-            {
-                IntPtr list = new List<int>().Pointer;
-                args.Set(0, list);
-                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<PooledObject<List<int>>>.NativeClassPtr, (IntPtr)(&list));
-            });
+                return IL2CPP.il2cpp_value_box(IL2CPP.GetIl2CppClass("Arbor.dll", "Arbor.Pool", "PooledObject`1"), (IntPtr)(&item));
+            };
+            Native.Body<GenericPool<ValueContainer<int>>>(100666640, release);
+            Native.Body<GenericPool<ValueContainer<int>>>(100666639, get);
+            Native.Body<ListPool<int>>(100666649, release);
+            Native.Body<ListPool<int>>(100666648, get);
             var container = new ValueContainer<int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValueContainer<int>>.NativeClassPtr));
+            var released = new List<int>();
 
             GenericPool<ValueContainer<int>>.Release(container);
             var handle = GenericPool<ValueContainer<int>>.Get(out var taken);
-            var listHandle = ListPool<int>.Get(out var list);
+            ListPool<int>.Release(released);
+            ListPool<int>.Get(out var list);
 
             Assert.Equal(container.Pointer, taken.Pointer);
             Assert.Equal(container.Pointer, *(IntPtr*)IL2CPP.il2cpp_object_unbox(handle.Pointer));
+            Assert.Equal(released.Pointer, list.Pointer);
             Assert.Empty(pooled);
-            Assert.Equal(list.Pointer, *(IntPtr*)IL2CPP.il2cpp_object_unbox(listHandle.Pointer));
         }
     }
 }
