@@ -7,8 +7,7 @@ using Il2CppSystem;
 namespace Arbor.ValueFlow
 {
     /// <summary>
-    /// Holds only the pointer for the static generic TryGetValue extension; no managed call is
-    /// exposed.
+    /// Wrapper for the native static generic TryGetValue extension.
     /// </summary>
     public static class ValueContainerExtensions
     {
@@ -19,6 +18,20 @@ namespace Arbor.ValueFlow
             IntPtr klass = IL2CPP.GetIl2CppClass("Arbor.dll", "Arbor.ValueFlow", "ValueContainerExtensions");
             IL2CPP.il2cpp_runtime_class_init(klass);
             NativeMethodInfoPtr_TryGetValue_Public_Static_Boolean_IValueGetter_byref_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "TryGetValue", "System.Boolean", "Arbor.ValueFlow.IValueGetter", "T&");
+        }
+
+        public static unsafe bool TryGetValue<T>(this IValueGetter getter, out T value)
+        {
+            IntPtr exc;
+            T result = default;
+            IntPtr obj = IntPtr.Zero;
+            IntPtr* ptr = stackalloc IntPtr[2];
+            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(getter);
+            ptr[1] = typeof(T).IsValueType ? (IntPtr)(&result) : (IntPtr)(&obj);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_TryGetValue_Public_Static_Boolean_IValueGetter_byref_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            value = typeof(T).IsValueType ? result : IL2CPP.PointerToValueGeneric<T>(obj, false, false);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
         }
 
         /// <summary>
