@@ -43,6 +43,17 @@ namespace Arbor
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
+		public unsafe FlexibleBounds(Bounds value)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleBounds>.NativeClassPtr))
+		{
+			IntPtr num = default(IntPtr);
+			// A value-type argument's slot holds the address of the value.
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlexibleBounds.NativeMethodInfoPtr__ctor_Public_Void_Bounds_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 556236, XrefRangeEnd = 556244, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe FlexibleBounds(BoundsParameterReference parameter)
@@ -83,6 +94,16 @@ namespace Arbor
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlexibleBounds.NativeMethodInfoPtr_op_Explicit_Public_Static_Bounds_FlexibleBounds_0, IntPtr.Zero, (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(Bounds*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		public unsafe static explicit operator FlexibleBounds(Bounds value)
+		{
+			IntPtr num = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlexibleBounds.NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleBounds_Bounds_0, IntPtr.Zero, (void**)ptr, out num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+			return intPtr == IntPtr.Zero ? null : new FlexibleBounds(intPtr);
 		}
 
 		static FlexibleBounds()

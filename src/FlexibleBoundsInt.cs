@@ -42,6 +42,17 @@ namespace Arbor
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
+		public unsafe FlexibleBoundsInt(BoundsInt value)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleBoundsInt>.NativeClassPtr))
+		{
+			IntPtr num = default(IntPtr);
+			// A value-type argument's slot holds the address of the value.
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlexibleBoundsInt.NativeMethodInfoPtr__ctor_Public_Void_BoundsInt_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 556310, XrefRangeEnd = 556318, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe FlexibleBoundsInt(BoundsIntParameterReference parameter)
@@ -82,6 +93,16 @@ namespace Arbor
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlexibleBoundsInt.NativeMethodInfoPtr_op_Explicit_Public_Static_BoundsInt_FlexibleBoundsInt_0, IntPtr.Zero, (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(BoundsInt*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		public unsafe static explicit operator FlexibleBoundsInt(BoundsInt value)
+		{
+			IntPtr num = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlexibleBoundsInt.NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleBoundsInt_BoundsInt_0, IntPtr.Zero, (void**)ptr, out num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+			return intPtr == IntPtr.Zero ? null : new FlexibleBoundsInt(intPtr);
 		}
 
 		static FlexibleBoundsInt()

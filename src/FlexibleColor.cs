@@ -42,6 +42,17 @@ namespace Arbor
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
+		public unsafe FlexibleColor(Color value)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleColor>.NativeClassPtr))
+		{
+			IntPtr num = default(IntPtr);
+			// A value-type argument's slot holds the address of the value.
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlexibleColor.NativeMethodInfoPtr__ctor_Public_Void_Color_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 556388, XrefRangeEnd = 556396, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe FlexibleColor(ColorParameterReference parameter)
@@ -82,6 +93,16 @@ namespace Arbor
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlexibleColor.NativeMethodInfoPtr_op_Explicit_Public_Static_Color_FlexibleColor_0, IntPtr.Zero, (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(Color*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		public unsafe static explicit operator FlexibleColor(Color value)
+		{
+			IntPtr num = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlexibleColor.NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleColor_Color_0, IntPtr.Zero, (void**)ptr, out num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+			return intPtr == IntPtr.Zero ? null : new FlexibleColor(intPtr);
 		}
 
 		static FlexibleColor()

@@ -45,6 +45,17 @@ public sealed class FlexibleExecuteMethodFlags : FlexibleField<ExecuteMethodFlag
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe FlexibleExecuteMethodFlags(ExecuteMethodFlags value)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleExecuteMethodFlags>.NativeClassPtr))
+	{
+		IntPtr exc = default(IntPtr);
+		// The value argument is passed as the address of the value.
+		void** ptr = stackalloc void*[1];
+		*ptr = &value;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ExecuteMethodFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 557480, XrefRangeEnd = 557483, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe FlexibleExecuteMethodFlags(AnyParameterReference parameter)
@@ -82,6 +93,16 @@ public sealed class FlexibleExecuteMethodFlags : FlexibleField<ExecuteMethodFlag
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The enum result comes back boxed and is copied out of the box.
 		return *(ExecuteMethodFlags*)IL2CPP.il2cpp_object_unbox(ptr2);
+	}
+
+	public unsafe static explicit operator FlexibleExecuteMethodFlags(ExecuteMethodFlags value)
+	{
+		IntPtr exc = default(IntPtr);
+		void** ptr = stackalloc void*[1];
+		*ptr = &value;
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleExecuteMethodFlags_ExecuteMethodFlags_0, IntPtr.Zero, ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return ptr2 == IntPtr.Zero ? null : new FlexibleExecuteMethodFlags(ptr2);
 	}
 
 	static FlexibleExecuteMethodFlags()

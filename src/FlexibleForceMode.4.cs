@@ -27,6 +27,15 @@ namespace Arbor
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        public unsafe FlexibleForceMode(ForceMode value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleForceMode>.NativeClassPtr))
+        {
+            IntPtr exc;
+            // The value argument's slot holds the address of the value.
+            IntPtr* ptr = stackalloc IntPtr[1] { (IntPtr)(&value) };
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ForceMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 559610, XrefRangeEnd = 559613)]
         public unsafe FlexibleForceMode(AnyParameterReference parameter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleForceMode>.NativeClassPtr))
@@ -61,6 +70,15 @@ namespace Arbor
             // The native call returns a boxed enum, and unboxing then dereferencing copies the
             // value out.
             return *(ForceMode*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public unsafe static explicit operator FlexibleForceMode(ForceMode value)
+        {
+            IntPtr exc;
+            IntPtr* ptr = stackalloc IntPtr[1] { (IntPtr)(&value) };
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleForceMode_ForceMode_0, IntPtr.Zero, (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return intPtr == IntPtr.Zero ? null : new FlexibleForceMode(intPtr);
         }
 
         /// <summary>

@@ -29,6 +29,15 @@ namespace Arbor
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        public unsafe FlexibleForceMode2D(ForceMode2D value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleForceMode2D>.NativeClassPtr))
+        {
+            IntPtr exc;
+            // The value argument's slot holds the address of the value.
+            IntPtr* ptr = stackalloc IntPtr[1] { (IntPtr)(&value) };
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ForceMode2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 559633, XrefRangeEnd = 559636)]
         public unsafe FlexibleForceMode2D(AnyParameterReference parameter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleForceMode2D>.NativeClassPtr))
@@ -63,6 +72,15 @@ namespace Arbor
             // The native result is a boxed ForceMode2D, and unboxing then dereferencing copies the
             // enum value out.
             return *(ForceMode2D*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public unsafe static explicit operator FlexibleForceMode2D(ForceMode2D value)
+        {
+            IntPtr exc;
+            IntPtr* ptr = stackalloc IntPtr[1] { (IntPtr)(&value) };
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleForceMode2D_ForceMode2D_0, IntPtr.Zero, (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return intPtr == IntPtr.Zero ? null : new FlexibleForceMode2D(intPtr);
         }
 
         /// <summary>

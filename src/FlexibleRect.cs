@@ -46,6 +46,18 @@ public sealed class FlexibleRect : FlexibleField<Rect>
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public unsafe FlexibleRect(Rect value)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleRect>.NativeClassPtr))
+    {
+        // A value argument is passed as the address of the value.
+        IntPtr num = (IntPtr)(&value);
+        IntPtr* param = &num;
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Rect_0,
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [Attributes.CallerCount(0)]
     [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 560710, XrefRangeEnd = 560718,
         MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -92,6 +104,18 @@ public sealed class FlexibleRect : FlexibleField<Rect>
         // The Rect comes back boxed. Unboxing gives a pointer to its fields, and dereferencing
         // copies them into the returned struct.
         return *(Rect*)IL2CPP.il2cpp_object_unbox(intPtr);
+    }
+
+    public static unsafe explicit operator FlexibleRect(Rect value)
+    {
+        IntPtr num = (IntPtr)(&value);
+        IntPtr* param = &num;
+        IntPtr exc = IntPtr.Zero;
+        IntPtr intPtr =
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleRect_Rect_0,
+                IntPtr.Zero, (void**)param, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return intPtr == IntPtr.Zero ? null : new FlexibleRect(intPtr);
     }
 
     static FlexibleRect()

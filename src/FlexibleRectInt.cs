@@ -44,6 +44,18 @@ public sealed class FlexibleRectInt : FlexibleField<RectInt>
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public unsafe FlexibleRectInt(RectInt value)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleRectInt>.NativeClassPtr))
+    {
+        // A value argument is passed as the address of the value.
+        IntPtr num = (IntPtr)(&value);
+        IntPtr* param = &num;
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RectInt_0,
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [Attributes.CallerCount(0)]
     [Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 560785, XrefRangeEnd = 560793,
         MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -94,6 +106,18 @@ public sealed class FlexibleRectInt : FlexibleField<RectInt>
         // The boxed RectInt is unboxed and copied out. Later changes on the native side do not
         // affect the returned value.
         return *(RectInt*)IL2CPP.il2cpp_object_unbox(intPtr);
+    }
+
+    public static unsafe explicit operator FlexibleRectInt(RectInt value)
+    {
+        IntPtr num = (IntPtr)(&value);
+        IntPtr* param = &num;
+        IntPtr exc = IntPtr.Zero;
+        IntPtr intPtr =
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleRectInt_RectInt_0,
+                IntPtr.Zero, (void**)param, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return intPtr == IntPtr.Zero ? null : new FlexibleRectInt(intPtr);
     }
 
     static FlexibleRectInt()
