@@ -40,6 +40,17 @@ public sealed class FlexibleSendTriggerFlags : FlexibleField<SendTriggerFlags>
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
+    public unsafe FlexibleSendTriggerFlags(SendTriggerFlags value)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleSendTriggerFlags>.NativeClassPtr))
+    {
+        nint exceptionPtr;
+        nint* param = stackalloc nint[1];
+        // A value argument is passed as the address of the value.
+        *param = (nint)(&value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SendTriggerFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exceptionPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 575915, XrefRangeEnd = 575918, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe FlexibleSendTriggerFlags(AnyParameterReference parameter)
@@ -80,6 +91,16 @@ public sealed class FlexibleSendTriggerFlags : FlexibleField<SendTriggerFlags>
         // The native call returns the enum boxed. Unboxing gives a pointer to its value, which is
         // read out as SendTriggerFlags.
         return *(SendTriggerFlags*)(nint)IL2CPP.il2cpp_object_unbox(resultPtr);
+    }
+
+    public static unsafe explicit operator FlexibleSendTriggerFlags(SendTriggerFlags value)
+    {
+        nint exceptionPtr;
+        nint* param = stackalloc nint[1];
+        *param = (nint)(&value);
+        nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleSendTriggerFlags_SendTriggerFlags_0, IntPtr.Zero, (void**)param, out exceptionPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        return resultPtr == 0 ? null : new FlexibleSendTriggerFlags(resultPtr);
     }
 
     static FlexibleSendTriggerFlags()

@@ -28,6 +28,15 @@ public sealed class FlexibleSpace : FlexibleField<UnityEngine.Space>
         // A native exception is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+    public unsafe FlexibleSpace(UnityEngine.Space value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleSpace>.NativeClassPtr))
+    {
+        IntPtr exc;
+        IntPtr* args = stackalloc IntPtr[1];
+        // A value argument is passed as the address of the value.
+        args[0] = (IntPtr)(&value);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Space_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 561170, XrefRangeEnd = 561173, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe FlexibleSpace(Arbor.AnyParameterReference parameter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleSpace>.NativeClassPtr))
@@ -67,6 +76,15 @@ public sealed class FlexibleSpace : FlexibleField<UnityEngine.Space>
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native result is a boxed Space, so it is unboxed before it is read.
         return *(UnityEngine.Space*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+    public static unsafe explicit operator Arbor.FlexibleSpace(UnityEngine.Space value)
+    {
+        IntPtr exc;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&value);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleSpace_Space_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return ret == IntPtr.Zero ? null : new Arbor.FlexibleSpace(ret);
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -34,6 +34,15 @@ public sealed class FlexibleStringComparison : FlexibleField<Il2CppSystem.String
     {
     }
 
+    public unsafe FlexibleStringComparison(Il2CppSystem.StringComparison value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleStringComparison>.NativeClassPtr))
+    {
+        var args = stackalloc IntPtr[1];
+        // A value argument is passed as the address of the value.
+        args[0] = (IntPtr)(&value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_StringComparison_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public unsafe FlexibleStringComparison(AnyParameterReference parameter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleStringComparison>.NativeClassPtr))
     {
         // The native invoke takes an array of argument pointers with one slot per parameter, kept
@@ -61,6 +70,15 @@ public sealed class FlexibleStringComparison : FlexibleField<Il2CppSystem.String
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The enum comes back boxed, and the value is read out of the box.
         return *(Il2CppSystem.StringComparison*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public static unsafe explicit operator FlexibleStringComparison(Il2CppSystem.StringComparison value)
+    {
+        var args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&value);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleStringComparison_StringComparison_0, IntPtr.Zero, (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return ret == IntPtr.Zero ? null : new FlexibleStringComparison(ret);
     }
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -30,6 +30,15 @@ public sealed class FlexibleTimeType : FlexibleField<TimeType>
     {
     }
 
+    public unsafe FlexibleTimeType(TimeType value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleTimeType>.NativeClassPtr))
+    {
+        var args = stackalloc IntPtr[1];
+        // A value argument is passed as the address of the value.
+        args[0] = (IntPtr)(&value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TimeType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public unsafe FlexibleTimeType(AnyParameterReference parameter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleTimeType>.NativeClassPtr))
     {
         var args = stackalloc IntPtr[1];
@@ -57,6 +66,15 @@ public sealed class FlexibleTimeType : FlexibleField<TimeType>
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result is a boxed TimeType and is copied out of the box.
         return *(TimeType*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public static unsafe explicit operator FlexibleTimeType(TimeType value)
+    {
+        var args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&value);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleTimeType_TimeType_0, IntPtr.Zero, (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return ret == IntPtr.Zero ? null : new FlexibleTimeType(ret);
     }
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -40,6 +40,17 @@ public sealed class FlexibleTransitionTiming : FlexibleField<TransitionTiming>
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
+    public unsafe FlexibleTransitionTiming(TransitionTiming value)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleTransitionTiming>.NativeClassPtr))
+    {
+        nint exceptionPtr;
+        nint* param = stackalloc nint[1];
+        // A value argument is passed as the address of the value.
+        *param = (nint)(&value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TransitionTiming_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exceptionPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 575945, XrefRangeEnd = 575948, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe FlexibleTransitionTiming(AnyParameterReference parameter)
@@ -79,6 +90,16 @@ public sealed class FlexibleTransitionTiming : FlexibleField<TransitionTiming>
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The result comes back as a boxed enum. It is unboxed and read out as TransitionTiming.
         return *(TransitionTiming*)(nint)IL2CPP.il2cpp_object_unbox(resultPtr);
+    }
+
+    public static unsafe explicit operator FlexibleTransitionTiming(TransitionTiming value)
+    {
+        nint exceptionPtr;
+        nint* param = stackalloc nint[1];
+        *param = (nint)(&value);
+        nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleTransitionTiming_TransitionTiming_0, IntPtr.Zero, (void**)param, out exceptionPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        return resultPtr == 0 ? null : new FlexibleTransitionTiming(resultPtr);
     }
 
     static FlexibleTransitionTiming()

@@ -47,6 +47,16 @@ public sealed unsafe class FlexibleLifeTimeFlags : FlexibleField<LifeTimeFlags>
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	public FlexibleLifeTimeFlags(LifeTimeFlags value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleLifeTimeFlags>.NativeClassPtr))
+	{
+		IntPtr exception;
+		IntPtr* args = stackalloc IntPtr[1];
+		// A value argument is passed as the address of the value.
+		*args = (IntPtr)(&value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LifeTimeFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 578388, XrefRangeEnd = 578391, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public FlexibleLifeTimeFlags(AnyParameterReference parameter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleLifeTimeFlags>.NativeClassPtr))
@@ -84,5 +94,15 @@ public sealed unsafe class FlexibleLifeTimeFlags : FlexibleField<LifeTimeFlags>
 		// The native operator returns the enum boxed, so the flags are read out of the box rather
 		// than from the returned pointer itself.
 		return *(LifeTimeFlags*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static explicit operator FlexibleLifeTimeFlags(LifeTimeFlags value)
+	{
+		IntPtr exception;
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&value);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleLifeTimeFlags_LifeTimeFlags_0, IntPtr.Zero, (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : new FlexibleLifeTimeFlags(result);
 	}
 }
