@@ -188,6 +188,18 @@ public class FlexibleField<T> : FlexibleFieldBase
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	public unsafe FlexibleField(T value)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleField<T>>.NativeClassPtr))
+	{
+		IntPtr* arguments = stackalloc IntPtr[1];
+		// A value-type T is passed as the address of the value, a reference T as its object
+		// pointer.
+		arguments[0] = typeof(T).IsValueType ? (IntPtr)(&value) : IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	public unsafe FlexibleField(AnyParameterReference parameter)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleField<T>>.NativeClassPtr))
 	{
@@ -221,6 +233,16 @@ public class FlexibleField<T> : FlexibleFieldBase
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_T_FlexibleField_1_T_0, IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.PointerToValueGeneric<T>(result, false, true);
+	}
+
+	public static unsafe explicit operator FlexibleField<T>(T value)
+	{
+		IntPtr* arguments = stackalloc IntPtr[1];
+		arguments[0] = typeof(T).IsValueType ? (IntPtr)(&value) : IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleField_1_T_T_0, IntPtr.Zero, (void**)arguments, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : new FlexibleField<T>(result);
 	}
 
 	public override unsafe Il2CppSystem.Object GetValueObject()

@@ -33,6 +33,16 @@ namespace Arbor
 		/// </summary>
 		public FlexibleVector2(IntPtr pointer) : base(pointer) { }
 
+		public unsafe FlexibleVector2(Vector2 value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleVector2>.NativeClassPtr))
+		{
+			var ptr = stackalloc IntPtr[1];
+			// A value argument is passed as the address of the value.
+			*ptr = (IntPtr)(&value);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		public unsafe FlexibleVector2(Vector2ParameterReference parameter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleVector2>.NativeClassPtr))
 		{
 			// One slot holding the parameter's object pointer. A null parameter goes through as a
@@ -64,6 +74,16 @@ namespace Arbor
 			// The result comes back boxed. Unboxing points at its two floats (8 bytes), which are
 			// copied into a managed Vector2.
 			return *(Vector2*)(IntPtr)IL2CPP.il2cpp_object_unbox(rentPtr);
+		}
+
+		public static unsafe explicit operator FlexibleVector2(Vector2 value)
+		{
+			var ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr exc;
+			var rentPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleVector2_Vector2_0, IntPtr.Zero, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return rentPtr == IntPtr.Zero ? null : new FlexibleVector2(rentPtr);
 		}
 
 		static FlexibleVector2()

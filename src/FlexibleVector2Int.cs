@@ -31,6 +31,16 @@ namespace Arbor
 		/// </summary>
 		public FlexibleVector2Int(IntPtr pointer) : base(pointer) { }
 
+		public unsafe FlexibleVector2Int(Vector2Int value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleVector2Int>.NativeClassPtr))
+		{
+			var ptr = stackalloc IntPtr[1];
+			// A value argument is passed as the address of the value.
+			*ptr = (IntPtr)(&value);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Vector2Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		public unsafe FlexibleVector2Int(Vector2IntParameterReference parameter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleVector2Int>.NativeClassPtr))
 		{
 			// The argument array holds one pointer per argument; for an object argument that is
@@ -64,6 +74,16 @@ namespace Arbor
 			// Copies two 32-bit ints (8 bytes), so the managed Vector2Int layout must match the
 			// native one.
 			return *(Vector2Int*)(IntPtr)IL2CPP.il2cpp_object_unbox(rentPtr);
+		}
+
+		public static unsafe explicit operator FlexibleVector2Int(Vector2Int value)
+		{
+			var ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr exc;
+			var rentPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleVector2Int_Vector2Int_0, IntPtr.Zero, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return rentPtr == IntPtr.Zero ? null : new FlexibleVector2Int(rentPtr);
 		}
 
 		/// <summary>

@@ -32,6 +32,16 @@ namespace Arbor
 		/// </summary>
 		public FlexibleVector3(IntPtr pointer) : base(pointer) { }
 
+		public unsafe FlexibleVector3(Vector3 value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleVector3>.NativeClassPtr))
+		{
+			var ptr = stackalloc IntPtr[1];
+			// A value argument is passed as the address of the value.
+			*ptr = (IntPtr)(&value);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		public unsafe FlexibleVector3(Vector3ParameterReference parameter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleVector3>.NativeClassPtr))
 		{
 			// A single argument slot for the parameter reference; null passes as a zero pointer.
@@ -62,6 +72,16 @@ namespace Arbor
 			// Copies three floats (12 bytes) out of the boxed result. The caller gets a copy, so
 			// changing it does not change the field.
 			return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(rentPtr);
+		}
+
+		public static unsafe explicit operator FlexibleVector3(Vector3 value)
+		{
+			var ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&value);
+			IntPtr exc;
+			var rentPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleVector3_Vector3_0, IntPtr.Zero, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return rentPtr == IntPtr.Zero ? null : new FlexibleVector3(rentPtr);
 		}
 
 		/// <summary>

@@ -45,6 +45,17 @@ public sealed class FlexibleVector3Int : FlexibleField<Vector3Int>
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe FlexibleVector3Int(Vector3Int value)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleVector3Int>.NativeClassPtr))
+	{
+		nint* intPtr = stackalloc nint[1];
+		// A value argument is passed as the address of the value.
+		*intPtr = (nint)(&value);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 562215, XrefRangeEnd = 562223, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe FlexibleVector3Int(Vector3IntParameterReference parameter)
@@ -84,6 +95,16 @@ public sealed class FlexibleVector3Int : FlexibleField<Vector3Int>
 		// The value comes back boxed and is copied out of the box. This must follow the exception
 		// check, because num is not a usable result after a throw.
 		return *(Vector3Int*)(nint)IL2CPP.il2cpp_object_unbox(num);
+	}
+
+	public static unsafe explicit operator FlexibleVector3Int(Vector3Int value)
+	{
+		nint* intPtr = stackalloc nint[1];
+		*intPtr = (nint)(&value);
+		nint exc = default(nint);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleVector3Int_Vector3Int_0, (nint)0, (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return num == 0 ? null : new FlexibleVector3Int(num);
 	}
 
 	static FlexibleVector3Int()

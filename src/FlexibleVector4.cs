@@ -43,6 +43,17 @@ public sealed class FlexibleVector4 : FlexibleField<Vector4>
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe FlexibleVector4(Vector4 value)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleVector4>.NativeClassPtr))
+	{
+		nint* intPtr = stackalloc nint[1];
+		// A value argument is passed as the address of the value.
+		*intPtr = (nint)(&value);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 562298, XrefRangeEnd = 562306, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe FlexibleVector4(Vector4ParameterReference parameter)
@@ -84,6 +95,16 @@ public sealed class FlexibleVector4 : FlexibleField<Vector4>
 		// Unboxing yields a pointer into the native box. Dereferencing copies the Vector4 out, so
 		// the result does not alias native memory.
 		return *(Vector4*)(nint)IL2CPP.il2cpp_object_unbox(num);
+	}
+
+	public static unsafe explicit operator FlexibleVector4(Vector4 value)
+	{
+		nint* intPtr = stackalloc nint[1];
+		*intPtr = (nint)(&value);
+		nint exc = default(nint);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleVector4_Vector4_0, (nint)0, (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return num == 0 ? null : new FlexibleVector4(num);
 	}
 
 	static FlexibleVector4()
