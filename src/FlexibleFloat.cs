@@ -187,6 +187,16 @@ namespace Arbor
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
+		public unsafe FlexibleFloat(float value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleFloat>.NativeClassPtr))
+		{
+			nint* arguments = stackalloc nint[1];
+			// A value argument is passed as the address of the value.
+			arguments[0] = (nint)(&value);
+			nint exception;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 559482, XrefRangeEnd = 559497, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe FlexibleFloat(FloatParameterReference parameter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleFloat>.NativeClassPtr))
@@ -196,6 +206,16 @@ namespace Arbor
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(parameter);
 			nint exception;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FloatParameterReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		public unsafe FlexibleFloat(float min, float max) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleFloat>.NativeClassPtr))
+		{
+			nint* arguments = stackalloc nint[2];
+			arguments[0] = (nint)(&min);
+			arguments[1] = (nint)(&max);
+			nint exception;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -232,6 +252,16 @@ namespace Arbor
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Boxed float result, unboxed as in the value getter.
 			return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
+		}
+
+		public static unsafe explicit operator FlexibleFloat(float value)
+		{
+			nint* arguments = stackalloc nint[1];
+			arguments[0] = (nint)(&value);
+			nint exception;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleFloat_Single_0, 0, (void**)arguments, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == 0 ? null : new FlexibleFloat(result);
 		}
 
 		[CallerCount(3)]

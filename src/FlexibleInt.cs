@@ -89,6 +89,18 @@ namespace Arbor
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
+        public unsafe FlexibleInt(int value)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleInt>.NativeClassPtr))
+        {
+            // A value argument is passed as the address of the value.
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *intPtr = (IntPtr)(&value);
+
+            IntPtr ptr;
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 560160, XrefRangeEnd = 560175, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe FlexibleInt(IntParameterReference parameter)
@@ -101,6 +113,18 @@ namespace Arbor
 
             IntPtr ptr;
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IntParameterReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+
+        public unsafe FlexibleInt(int min, int max)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleInt>.NativeClassPtr))
+        {
+            IntPtr* intPtr = stackalloc IntPtr[2];
+            intPtr[0] = (IntPtr)(&min);
+            intPtr[1] = (IntPtr)(&max);
+
+            IntPtr ptr;
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -130,6 +154,17 @@ namespace Arbor
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_Int32_FlexibleInt_0, IntPtr.Zero, (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)(nint)IL2CPP.il2cpp_object_unbox(obj);
+        }
+
+        public static unsafe explicit operator FlexibleInt(int value)
+        {
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *intPtr = (IntPtr)(&value);
+
+            IntPtr ptr;
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleInt_Int32_0, IntPtr.Zero, (void**)intPtr, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return (obj == IntPtr.Zero) ? null : new FlexibleInt(obj);
         }
 
         [CallerCount(3)]

@@ -225,6 +225,17 @@ public sealed class FlexibleLong : FlexiblePrimitiveBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe FlexibleLong(long value)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleLong>.NativeClassPtr))
+	{
+		// A value argument is passed as the address of the value.
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&value);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 560393L, XrefRangeEnd = 560408L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe FlexibleLong(LongParameterReference parameter)
@@ -235,6 +246,17 @@ public sealed class FlexibleLong : FlexiblePrimitiveBase
 		*args = IL2CPP.Il2CppObjectBaseToPtr(parameter);
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LongParameterReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe FlexibleLong(long min, long max)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleLong>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&min);
+		args[1] = (IntPtr)(&max);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int64_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -261,6 +283,16 @@ public sealed class FlexibleLong : FlexiblePrimitiveBase
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_Int64_FlexibleLong_0, IntPtr.Zero, (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(long*)(void*)IL2CPP.il2cpp_object_unbox(num);
+	}
+
+	public unsafe static explicit operator FlexibleLong(long value)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&value);
+		IntPtr exc = default(IntPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleLong_Int64_0, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr == IntPtr.Zero) ? null : new FlexibleLong(intPtr);
 	}
 
 	[CallerCount(1)]
