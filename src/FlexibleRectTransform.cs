@@ -94,6 +94,18 @@ public sealed class FlexibleRectTransform : FlexibleComponent<RectTransform>
     /// <summary>
     /// Asks the native operator for the RectTransform the field resolves to.
     /// </summary>
+    public unsafe FlexibleRectTransform(FlexibleHierarchyType hierarchyType)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleRectTransform>.NativeClassPtr))
+    {
+        // The enum argument is passed as the address of the value.
+        IntPtr num = (IntPtr)(&hierarchyType);
+        IntPtr* param = &num;
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FlexibleHierarchyType_0,
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [Attributes.CallerCount(1)]
     [Attributes.CachedScanResults(RefRangeStart = 560850, RefRangeEnd = 560851, XrefRangeStart = 560846, XrefRangeEnd = 560850,
         MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

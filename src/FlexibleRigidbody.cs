@@ -109,6 +109,16 @@ namespace Arbor
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        public unsafe FlexibleRigidbody(FlexibleHierarchyType hierarchyType)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleRigidbody>.NativeClassPtr))
+        {
+            var parameters = stackalloc nint[1];
+            // The enum argument is passed as the address of the value.
+            parameters[0] = (nint)(&hierarchyType);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FlexibleHierarchyType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 560906, RefRangeEnd = 560907, XrefRangeStart = 560902, XrefRangeEnd = 560906, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static explicit operator Rigidbody(FlexibleRigidbody flexible)

@@ -104,6 +104,16 @@ namespace Arbor
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        public unsafe FlexibleRigidbody2D(FlexibleHierarchyType hierarchyType)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleRigidbody2D>.NativeClassPtr))
+        {
+            var parameters = stackalloc nint[1];
+            // The enum argument is passed as the address of the value.
+            parameters[0] = (nint)(&hierarchyType);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FlexibleHierarchyType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 560963, RefRangeEnd = 560964, XrefRangeStart = 560959, XrefRangeEnd = 560963, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static explicit operator Rigidbody2D(FlexibleRigidbody2D flexible)

@@ -56,6 +56,15 @@ public sealed class FlexibleTransform : FlexibleComponent<Transform>
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public unsafe FlexibleTransform(FlexibleHierarchyType hierarchyType) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleTransform>.NativeClassPtr))
+    {
+        var args = stackalloc IntPtr[1];
+        // The enum argument is passed as the address of the value.
+        args[0] = (IntPtr)(&hierarchyType);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FlexibleHierarchyType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public static unsafe explicit operator Transform(FlexibleTransform flexible)
     {
         var args = stackalloc IntPtr[1];

@@ -32,6 +32,22 @@ namespace Arbor
 			}
 		}
 
+		public unsafe bool GetValue(out T value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr* arguments = stackalloc IntPtr[1];
+			// The out argument's slot holds the address the native method writes to: the value
+			// itself for a value-type T, the object pointer for a reference T.
+			T local = default(T);
+			IntPtr reference = IntPtr.Zero;
+			arguments[0] = typeof(T).IsValueType ? (IntPtr)(&local) : (IntPtr)(&reference);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(InputSlot<T>.NativeMethodInfoPtr_GetValue_Public_Boolean_byref_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			value = typeof(T).IsValueType ? local : IL2CPP.PointerToValueGeneric<T>(reference, false, false);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+
 		[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 552269, XrefRangeEnd = 552282, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public virtual unsafe T Arbor_ValueFlow_IValueGetter_T__GetValue()
 		{
