@@ -1,0 +1,49 @@
+using System;
+using Il2CppInterop.Runtime;
+using StandIn;
+using UnityEngine;
+
+namespace Arbor.Tests
+{
+    /// <summary>Job 4: an input slot reads the value of the output slot linked to it.</summary>
+    public class SlotTests
+    {
+        private static int At<T>(string field) => (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field));
+
+        private static T New<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        /// <summary>The game's GetValue(out T): follows the input slot's link to an output slot and copies its value out.</summary>
+        private static unsafe void GiveGetValueBody<TSlot, TStored>(int linkAt, int valueAt) where TStored : unmanaged =>
+            Native.Body<TSlot>(100663635, (self, args) =>
+            {
+                var output = *(IntPtr*)(self + linkAt);
+                if (output != IntPtr.Zero)
+                    args.Set(0, *(TStored*)(output + valueAt));
+                return NativeRuntime.Box(output != IntPtr.Zero);
+            });
+
+        [Fact]
+        public unsafe void InputSlotReadsTheValueSetOnItsLinkedOutputSlot()
+        {
+            int linkAt = At<InputSlotBase>("outputSlot"), valueAt = At<OutputSlot<float>>("value");
+            GiveGetValueBody<InputSlot<float>, float>(linkAt, valueAt);
+            var output = New<OutputSlotFloat>();
+            *(float*)(output.Pointer + valueAt) = 4.25f;
+            var input = New<InputSlotFloat>();
+            *(IntPtr*)(input.Pointer + linkAt) = output.Pointer;
+
+            Assert.True(input.GetValue(out float value));
+            Assert.Equal(4.25f, value);
+        }
+
+        [Fact]
+        public void InputSlotWithNothingLinkedAnswersFalse()
+        {
+            GiveGetValueBody<InputSlot<Transform>, IntPtr>(At<InputSlotBase>("outputSlot"), At<OutputSlot<Transform>>("value"));
+            var input = New<InputSlot<Transform>>();
+
+            Assert.False(input.GetValue(out Transform value));
+            Assert.Null(value);
+        }
+    }
+}
