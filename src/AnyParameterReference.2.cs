@@ -48,6 +48,12 @@ public sealed partial class AnyParameterReference : ParameterReference
 			// the value out, so later native changes are not seen by the returned bool.
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)obj);
 		}
+		set
+		{
+			void* value2 = &value;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_boolValue_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &value2, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	public unsafe IList<bool> boolListValue
@@ -87,6 +93,12 @@ public sealed partial class AnyParameterReference : ParameterReference
 			// match the native one for this reinterpretation to read correct fields.
 			return *(Bounds*)(nint)IL2CPP.il2cpp_object_unbox((nint)obj);
 		}
+		set
+		{
+			void* value2 = &value;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_boundsValue_Public_set_Void_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &value2, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	public unsafe BoundsInt boundsIntValue
@@ -100,6 +112,12 @@ public sealed partial class AnyParameterReference : ParameterReference
 			// BoundsInt is copied out of the box in the same way. Changing the returned struct
 			// does not write back to the parameter.
 			return *(BoundsInt*)(nint)IL2CPP.il2cpp_object_unbox((nint)obj);
+		}
+		set
+		{
+			void* value2 = &value;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_boundsIntValue_Public_set_Void_BoundsInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &value2, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
@@ -155,6 +173,12 @@ public sealed partial class AnyParameterReference : ParameterReference
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Color*)(nint)IL2CPP.il2cpp_object_unbox((nint)obj);
 		}
+		set
+		{
+			void* value2 = &value;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_colorValue_Public_set_Void_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &value2, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	public unsafe IList<Color> colorListValue
@@ -200,6 +224,22 @@ public sealed partial class AnyParameterReference : ParameterReference
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_componentValue_Public_set_Void_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &value2, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
+	}
+
+	public unsafe bool SetComponent<TComponent>(TComponent value) where TComponent : Component
+	{
+		void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		void* obj = (void*)IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SetComponent_Public_Boolean_TComponent_0<TComponent>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &value2, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)obj);
+	}
+
+	public unsafe TComponent GetComponent<TComponent>(TComponent defaultValue) where TComponent : Component
+	{
+		void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(defaultValue);
+		void* native = (void*)IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetComponent_Public_TComponent_TComponent_0<TComponent>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &value2, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.PointerToValueGeneric<TComponent>((nint)native, false, true);
 	}
 
 	public unsafe IList<Component> componentListValue
@@ -263,6 +303,12 @@ public sealed partial class AnyParameterReference : ParameterReference
 			// getters.
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox((nint)obj);
 		}
+		set
+		{
+			void* value2 = &value;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_enumIntValue_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &value2, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	public unsafe Il2CppSystem.Enum enumValue
@@ -288,6 +334,26 @@ public sealed partial class AnyParameterReference : ParameterReference
 		}
 	}
 
+	/// <summary>
+	/// As in the enumValue setter, the enum goes in unboxed, so the argument slot points at the raw
+	/// enum value, and a null value throws before the native call.
+	/// </summary>
+	public unsafe bool SetEnum<TEnum>(TEnum value) where TEnum : Il2CppSystem.Enum
+	{
+		void* value2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+		void* obj = (void*)IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SetEnum_Public_Boolean_TEnum_0<TEnum>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &value2, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox((nint)obj);
+	}
+
+	public unsafe TEnum GetEnum<TEnum>(TEnum defaultValue) where TEnum : Il2CppSystem.Enum
+	{
+		void* value2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(defaultValue));
+		void* obj = (void*)IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetEnum_Public_TEnum_TEnum_0<TEnum>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &value2, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.PointerToValueGeneric<TEnum>((nint)obj, false, true);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 0, XrefRangeEnd = 0, RefRangeStart = 0, RefRangeEnd = 0)]
 	public unsafe TEnum GetEnum<TEnum>() where TEnum : Il2CppSystem.Enum
@@ -299,5 +365,25 @@ public sealed partial class AnyParameterReference : ParameterReference
 		// Il2CppInterop's PointerToValueGeneric receives the boxed result, with its flag arguments
 		// fixed to false and true for every TEnum.
 		return IL2CPP.PointerToValueGeneric<TEnum>((nint)obj, false, true);
+	}
+
+	private sealed class MethodInfoStoreGeneric_SetComponent_Public_Boolean_TComponent_0<TComponent>
+	{
+		internal static System.IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(AnyParameterReference.NativeMethodInfoPtr_SetComponent_Public_Boolean_TComponent_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AnyParameterReference>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TComponent>.NativeClassPtr)) }))));
+	}
+
+	private sealed class MethodInfoStoreGeneric_GetComponent_Public_TComponent_TComponent_0<TComponent>
+	{
+		internal static System.IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(AnyParameterReference.NativeMethodInfoPtr_GetComponent_Public_TComponent_TComponent_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AnyParameterReference>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TComponent>.NativeClassPtr)) }))));
+	}
+
+	private sealed class MethodInfoStoreGeneric_SetEnum_Public_Boolean_TEnum_0<TEnum>
+	{
+		internal static System.IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(AnyParameterReference.NativeMethodInfoPtr_SetEnum_Public_Boolean_TEnum_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AnyParameterReference>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TEnum>.NativeClassPtr)) }))));
+	}
+
+	private sealed class MethodInfoStoreGeneric_GetEnum_Public_TEnum_TEnum_0<TEnum>
+	{
+		internal static System.IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(AnyParameterReference.NativeMethodInfoPtr_GetEnum_Public_TEnum_TEnum_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AnyParameterReference>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TEnum>.NativeClassPtr)) }))));
 	}
 }

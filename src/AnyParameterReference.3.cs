@@ -57,10 +57,16 @@ namespace Arbor
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_floatValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___out_exc);
 				Il2CppException.RaiseExceptionIfNecessary(___out_exc);
-				// Value-type results arrive boxed, so the float is copied out of the box; this
-				// getter has no setter and cannot write the value.
+				// Value-type results arrive boxed, so the float is copied out of the box.
 				System.Single result = *(System.Single*)IL2CPP.il2cpp_object_unbox(___result);
 				return result;
+			}
+			set {
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint* ___args = stackalloc nint[1];
+				___args[0] = (nint)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_floatValue_Public_set_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out var ___out_exc);
+				Il2CppException.RaiseExceptionIfNecessary(___out_exc);
 			}
 		}
 
@@ -137,6 +143,13 @@ namespace Arbor
 				System.Int32 result = *(System.Int32*)IL2CPP.il2cpp_object_unbox(___result);
 				return result;
 			}
+			set {
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint* ___args = stackalloc nint[1];
+				___args[0] = (nint)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_intValue_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out var ___out_exc);
+				Il2CppException.RaiseExceptionIfNecessary(___out_exc);
+			}
 		}
 
 		public unsafe Il2CppSystem.Collections.Generic.IList<System.Int32> intListValue
@@ -167,6 +180,13 @@ namespace Arbor
 				// signature.
 				System.Int64 result = *(System.Int64*)IL2CPP.il2cpp_object_unbox(___result);
 				return result;
+			}
+			set {
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint* ___args = stackalloc nint[1];
+				___args[0] = (nint)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_longValue_Public_set_Void_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out var ___out_exc);
+				Il2CppException.RaiseExceptionIfNecessary(___out_exc);
 			}
 		}
 
@@ -199,6 +219,13 @@ namespace Arbor
 				UnityEngine.Quaternion result = *(UnityEngine.Quaternion*)IL2CPP.il2cpp_object_unbox(___result);
 				return result;
 			}
+			set {
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint* ___args = stackalloc nint[1];
+				___args[0] = (nint)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_quaternionValue_Public_set_Void_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out var ___out_exc);
+				Il2CppException.RaiseExceptionIfNecessary(___out_exc);
+			}
 		}
 
 		public unsafe Il2CppSystem.Collections.Generic.IList<Quaternion> quaternionListValue
@@ -230,6 +257,13 @@ namespace Arbor
 				UnityEngine.Rect result = *(UnityEngine.Rect*)IL2CPP.il2cpp_object_unbox(___result);
 				return result;
 			}
+			set {
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint* ___args = stackalloc nint[1];
+				___args[0] = (nint)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_rectValue_Public_set_Void_Rect_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out var ___out_exc);
+				Il2CppException.RaiseExceptionIfNecessary(___out_exc);
+			}
 		}
 
 		public unsafe RectInt rectIntValue
@@ -238,9 +272,16 @@ namespace Arbor
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rectIntValue_Public_get_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___out_exc);
 				Il2CppException.RaiseExceptionIfNecessary(___out_exc);
-				// RectInt is copied by value, like Rect, and has no setter here.
+				// RectInt is copied by value, like Rect.
 				UnityEngine.RectInt result = *(UnityEngine.RectInt*)IL2CPP.il2cpp_object_unbox(___result);
 				return result;
+			}
+			set {
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint* ___args = stackalloc nint[1];
+				___args[0] = (nint)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_rectIntValue_Public_set_Void_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out var ___out_exc);
+				Il2CppException.RaiseExceptionIfNecessary(___out_exc);
 			}
 		}
 

@@ -239,6 +239,30 @@ public sealed partial class AnyParameterReference : ParameterReference
 	}
 
 	/// <summary>
+	/// A value-type TVariable goes in as the address of the value, a string as a new native string,
+	/// and any other reference as its object pointer.
+	/// </summary>
+	public unsafe bool SetVariable<TVariable>(TVariable value)
+	{
+		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = typeof(TVariable).IsValueType ? (IntPtr)(&value) : (value is string ? IL2CPP.ManagedStringToIl2Cpp(value as string) : IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnyParameterReference.MethodInfoStoreGeneric_SetVariable_Public_Boolean_TVariable_0<TVariable>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe TVariable GetVariable<TVariable>(TVariable defaultValue)
+	{
+		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = typeof(TVariable).IsValueType ? (IntPtr)(&defaultValue) : (defaultValue is string ? IL2CPP.ManagedStringToIl2Cpp(defaultValue as string) : IL2CPP.Il2CppObjectBaseToPtr((object)defaultValue as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+		IntPtr exc;
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(AnyParameterReference.MethodInfoStoreGeneric_GetVariable_Public_TVariable_TVariable_0<TVariable>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.PointerToValueGeneric<TVariable>(val, false, true);
+	}
+
+	/// <summary>
 	/// Exposed as a plain object. GetVariableList and SetVariableList give typed access to the same
 	/// data.
 	/// </summary>
@@ -303,9 +327,6 @@ public sealed partial class AnyParameterReference : ParameterReference
 		return (val == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<TVariable>(value);
 	}
 
-	/// <summary>
-	/// Only a getter is present, so this value cannot be written from here.
-	/// </summary>
 	public unsafe UnityEngine.Vector2 vector2Value
 	{
 		[CallerCount(0)]
@@ -319,11 +340,16 @@ public sealed partial class AnyParameterReference : ParameterReference
 			// does not change the game's value.
 			return *(UnityEngine.Vector2*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
+		set
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = (IntPtr)(&value);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(AnyParameterReference.NativeMethodInfoPtr_set_vector2Value_Public_set_Void_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
-	/// <summary>
-	/// Read-only, like vector2Value.
-	/// </summary>
 	public unsafe UnityEngine.Vector2Int vector2IntValue
 	{
 		[CallerCount(0)]
@@ -336,5 +362,23 @@ public sealed partial class AnyParameterReference : ParameterReference
 			// Copied out of the box by value, as in vector2Value.
 			return *(UnityEngine.Vector2Int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
+		set
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = (IntPtr)(&value);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(AnyParameterReference.NativeMethodInfoPtr_set_vector2IntValue_Public_set_Void_Vector2Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+	}
+
+	private sealed class MethodInfoStoreGeneric_SetVariable_Public_Boolean_TVariable_0<TVariable>
+	{
+		internal static System.IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(AnyParameterReference.NativeMethodInfoPtr_SetVariable_Public_Boolean_TVariable_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AnyParameterReference>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TVariable>.NativeClassPtr)) }))));
+	}
+
+	private sealed class MethodInfoStoreGeneric_GetVariable_Public_TVariable_TVariable_0<TVariable>
+	{
+		internal static System.IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(AnyParameterReference.NativeMethodInfoPtr_GetVariable_Public_TVariable_TVariable_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AnyParameterReference>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TVariable>.NativeClassPtr)) }))));
 	}
 }

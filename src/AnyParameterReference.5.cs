@@ -122,8 +122,6 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 571914, XrefRangeEnd = 571917, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		get
 		{
-			// This property has no setter, so the Vector3 value can only be read through this
-			// wrapper.
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint result = default(nint);
 			nint ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.AnyParameterReference.NativeMethodInfoPtr_get_vector3Value_Public_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
@@ -136,6 +134,18 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			// nothing without an exception) would be dereferenced here.
 			return *(global::UnityEngine.Vector3*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
 		}
+		set
+		{
+			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint* args = stackalloc nint[1];
+			*args = (nint)(&value);
+			nint result = default(nint);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.AnyParameterReference.NativeMethodInfoPtr_set_vector3Value_Public_set_Void_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref result);
+			if (result != default(nint))
+			{
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+			}
+		}
 	}
 
 	/// <summary>
@@ -147,8 +157,6 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 571919, XrefRangeEnd = 571922, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		get
 		{
-			// This property has no setter, so the Vector3Int value can only be read through this
-			// wrapper.
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint result = default(nint);
 			nint ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.AnyParameterReference.NativeMethodInfoPtr_get_vector3IntValue_Public_get_Vector3Int_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
@@ -159,6 +167,18 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			// Same unboxing as vector3Value: the returned pointer is a boxed Vector3Int and the
 			// struct is copied out of it.
 			return *(global::UnityEngine.Vector3Int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
+		}
+		set
+		{
+			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint* args = stackalloc nint[1];
+			*args = (nint)(&value);
+			nint result = default(nint);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.AnyParameterReference.NativeMethodInfoPtr_set_vector3IntValue_Public_set_Void_Vector3Int_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref result);
+			if (result != default(nint))
+			{
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+			}
 		}
 	}
 
@@ -267,8 +287,6 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 571930, XrefRangeEnd = 571933, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		get
 		{
-			// This property has no setter, so the Vector4 value can only be read through this
-			// wrapper.
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint result = default(nint);
 			nint ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.AnyParameterReference.NativeMethodInfoPtr_get_vector4Value_Public_get_Vector4_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
@@ -279,6 +297,18 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			// Same unboxing as vector3Value: the returned pointer is a boxed Vector4 and the
 			// struct is copied out of it.
 			return *(global::UnityEngine.Vector4*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
+		}
+		set
+		{
+			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint* args = stackalloc nint[1];
+			*args = (nint)(&value);
+			nint result = default(nint);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.AnyParameterReference.NativeMethodInfoPtr_set_vector4Value_Public_set_Void_Vector4_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref result);
+			if (result != default(nint))
+			{
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+			}
 		}
 	}
 

@@ -283,6 +283,40 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public unsafe bool SetValue<T>(T value)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default(IntPtr);
+        // A value-type T goes in as the address of the value, a string as a new native string,
+        // and any other reference as its object pointer.
+        void** ptr = stackalloc void*[1];
+        *(nint*)ptr = typeof(T).IsValueType ? (nint)(&value) : (value is string ? IL2CPP.ManagedStringToIl2Cpp(value as string) : IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase));
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SetValue_Public_Boolean_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr2);
+    }
+
+    /// <summary>
+    /// The native method writes a value-type T straight into value; a reference result is written
+    /// as an object pointer into a local, which is then converted to T.
+    /// </summary>
+    public unsafe bool TryGetValue<T>(out T value)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default(IntPtr);
+        value = default(T);
+        IntPtr valuePtr = IntPtr.Zero;
+        void** ptr = stackalloc void*[1];
+        *(nint*)ptr = typeof(T).IsValueType ? (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : (nint)(&valuePtr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_TryGetValue_Public_Boolean_byref_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        if (!typeof(T).IsValueType)
+        {
+            value = IL2CPP.PointerToValueGeneric<T>(valuePtr, false, false);
+        }
+        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr2);
+    }
+
     /// <summary>
     /// A generic method cannot use one static method pointer, because each T needs its own closed
     /// native method. The pointer therefore comes from
@@ -343,6 +377,28 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
             IntPtr zero = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_assetObjectValue_Public_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
+    }
+
+    public unsafe bool SetAssetObject<TAssetObject>(TAssetObject value) where TAssetObject : UnityEngine.Object
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default(IntPtr);
+        void** ptr = stackalloc void*[1];
+        *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SetAssetObject_Public_Boolean_TAssetObject_0<TAssetObject>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr2);
+    }
+
+    public unsafe TAssetObject GetAssetObject<TAssetObject>(TAssetObject defaultValue) where TAssetObject : UnityEngine.Object
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default(IntPtr);
+        void** ptr = stackalloc void*[1];
+        *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(defaultValue);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAssetObject_Public_TAssetObject_TAssetObject_0<TAssetObject>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.PointerToValueGeneric<TAssetObject>(ptr2, false, true);
     }
 
     /// <summary>
@@ -408,5 +464,25 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
         // pointer to a boxed object. il2cpp_object_unbox gives the address of the raw bool inside
         // that box, which is then read directly.
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr2);
+    }
+
+    private sealed class MethodInfoStoreGeneric_SetValue_Public_Boolean_T_0<T>
+    {
+        internal static System.IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(AnyParameterReference.NativeMethodInfoPtr_SetValue_Public_Boolean_T_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AnyParameterReference>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+    }
+
+    private sealed class MethodInfoStoreGeneric_TryGetValue_Public_Boolean_byref_T_0<T>
+    {
+        internal static System.IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(AnyParameterReference.NativeMethodInfoPtr_TryGetValue_Public_Boolean_byref_T_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AnyParameterReference>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+    }
+
+    private sealed class MethodInfoStoreGeneric_SetAssetObject_Public_Boolean_TAssetObject_0<TAssetObject>
+    {
+        internal static System.IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(AnyParameterReference.NativeMethodInfoPtr_SetAssetObject_Public_Boolean_TAssetObject_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AnyParameterReference>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TAssetObject>.NativeClassPtr)) }))));
+    }
+
+    private sealed class MethodInfoStoreGeneric_GetAssetObject_Public_TAssetObject_TAssetObject_0<TAssetObject>
+    {
+        internal static System.IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(AnyParameterReference.NativeMethodInfoPtr_GetAssetObject_Public_TAssetObject_TAssetObject_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AnyParameterReference>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TAssetObject>.NativeClassPtr)) }))));
     }
 }
