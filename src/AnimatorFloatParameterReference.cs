@@ -17,6 +17,28 @@ public sealed class AnimatorFloatParameterReference : AnimatorParameterReference
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+    public unsafe void Set(float value)
+    {
+        IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr num;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&value);
+        IL2CPP.il2cpp_runtime_invoke(AnimatorFloatParameterReference.NativeMethodInfoPtr_Set_Public_Void_Single_0, thisPtr, (void**)args, out num);
+        Il2CppException.RaiseExceptionIfNecessary(num);
+    }
+
+    public unsafe void Set(float value, float dampTime, float deltaTime)
+    {
+        IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr num;
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&value);
+        args[1] = (IntPtr)(&dampTime);
+        args[2] = (IntPtr)(&deltaTime);
+        IL2CPP.il2cpp_runtime_invoke(AnimatorFloatParameterReference.NativeMethodInfoPtr_Set_Public_Void_Single_Single_Single_0, thisPtr, (void**)args, out num);
+        Il2CppException.RaiseExceptionIfNecessary(num);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 549267, XrefRangeEnd = 549282, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe float Get()

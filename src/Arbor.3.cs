@@ -138,6 +138,14 @@ public sealed class IntParameterReference : ParameterReference
             // payload is read through the pointer returned by unboxing.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_Int32_0, self, args, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 
     [CallerCount(0)]
@@ -148,6 +156,15 @@ public sealed class IntParameterReference : ParameterReference
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_System_Int32__GetValue_Private_Virtual_Final_New_Int32_0, self, null, out nint exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe void Arbor_ValueFlow_IValueSetter_System_Int32__SetValue(int value)
+    {
+        nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** args = stackalloc void*[1];
+        args[0] = &value;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_System_Int32__SetValue_Private_Virtual_Final_New_Void_Int32_0, self, args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(87)]

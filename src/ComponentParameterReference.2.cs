@@ -36,6 +36,15 @@ namespace Arbor
 				// null rather than an exception.
 				return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 			}
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				nint exc = default(nint);
+				nint* ptr = stackalloc nint[1];
+				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+				IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr_set_value_Public_set_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
 		}
 
 		[CallerCount(0)]
@@ -46,6 +55,16 @@ namespace Arbor
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_T__GetValue_Private_Virtual_Final_New_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
+		}
+
+		public unsafe virtual void Arbor_ValueFlow_IValueSetter_T__SetValue(T value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint exc = default(nint);
+			nint* ptr = stackalloc nint[1];
+			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_T__SetValue_Private_Virtual_Final_New_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(4)]

@@ -69,6 +69,14 @@ namespace Arbor
                 // address of its 4-byte payload, which is read directly.
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                void** args = stackalloc void*[1];
+                args[0] = &value;
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_intValue_Public_set_Void_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
+                if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
+            }
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -100,6 +108,15 @@ namespace Arbor
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_System_Int32__GetValue_Private_Virtual_Final_New_Int32_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
             if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
             return *(int*) IL2CPP.il2cpp_object_unbox(ret);
+        }
+
+        public unsafe void Arbor_ValueFlow_IValueSetter_System_Int32__SetValue(int value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_System_Int32__SetValue_Private_Virtual_Final_New_Void_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
+            if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(87)]

@@ -24,6 +24,14 @@ public sealed class FloatParameterReference : Arbor.ParameterReference
             // out of the box.
             return *(float*) IL2CPP.il2cpp_object_unbox(ret);
         }
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr* param = stackalloc System.IntPtr[1];
+            param[0] = (System.IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
+            if (exc != (System.IntPtr) 0) throw new Il2CppInterop.Runtime.Il2CppException(exc);
+        }
     }
     /// <summary>
     /// Calls the native explicit implementation of the value-flow getter interface. The result is
@@ -38,6 +46,15 @@ public sealed class FloatParameterReference : Arbor.ParameterReference
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_System_Single__GetValue_Private_Virtual_Final_New_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
         if (exc != (System.IntPtr) 0) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         return *(float*) IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public unsafe void Arbor_ValueFlow_IValueSetter_System_Single__SetValue(System.Single value)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* param = stackalloc System.IntPtr[1];
+        param[0] = (System.IntPtr)(&value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_System_Single__SetValue_Private_Virtual_Final_New_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out var exc);
+        if (exc != (System.IntPtr) 0) throw new Il2CppInterop.Runtime.Il2CppException(exc);
     }
 
     /// <summary>

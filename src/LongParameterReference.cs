@@ -34,6 +34,15 @@ public sealed class LongParameterReference : ParameterReference
 			// payload, which is copied out.
 			return *(long*)(nint)IL2CPP.il2cpp_object_unbox(result);
 		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint exception;
+			nint* args = stackalloc nint[1];
+			*args = (nint)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -46,6 +55,16 @@ public sealed class LongParameterReference : ParameterReference
 		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_System_Int64__GetValue_Private_Virtual_Final_New_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(long*)(nint)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe void Arbor_ValueFlow_IValueSetter_System_Int64__SetValue(long value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		nint exception;
+		nint* args = stackalloc nint[1];
+		*args = (nint)(&value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_System_Int64__SetValue_Private_Virtual_Final_New_Void_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -32,6 +32,15 @@ public sealed class RectIntParameterReference : ParameterReference
             // edits to the returned value do not reach the parameter.
             return *(RectInt*)(IL2CPP.il2cpp_object_unbox(ptr));
         }
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 
 	[CallerCount(0)]
@@ -45,6 +54,16 @@ public sealed class RectIntParameterReference : ParameterReference
 		var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_UnityEngine_RectInt__GetValue_Private_Virtual_Final_New_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(RectInt*)(IL2CPP.il2cpp_object_unbox(ptr));
+	}
+
+	public unsafe void Arbor_ValueFlow_IValueSetter_UnityEngine_RectInt__SetValue(RectInt value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		void** args = stackalloc void*[1];
+		args[0] = &value;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_UnityEngine_RectInt__SetValue_Private_Virtual_Final_New_Void_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(87)]

@@ -50,6 +50,15 @@ namespace Arbor
                 // and dereferencing it copies the flag out into a managed value.
                 return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);
             }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr num;
+                void** args = stackalloc void*[1];
+                args[0] = &value;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+            }
         }
 
         /// <summary>
@@ -65,6 +74,16 @@ namespace Arbor
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_System_Boolean__GetValue_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);
+        }
+
+        public unsafe void Arbor_ValueFlow_IValueSetter_System_Boolean__SetValue(System.Boolean value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_System_Boolean__SetValue_Private_Virtual_Final_New_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
         [CallerCount(87)]
@@ -133,6 +152,15 @@ namespace Arbor
                 // value never reaches the native parameter.
                 return *(UnityEngine.BoundsInt*)IL2CPP.il2cpp_object_unbox(ret);
             }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr num;
+                void** args = stackalloc void*[1];
+                args[0] = &value;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_BoundsInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+            }
         }
 
         /// <summary>
@@ -148,6 +176,16 @@ namespace Arbor
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_UnityEngine_BoundsInt__GetValue_Private_Virtual_Final_New_BoundsInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(UnityEngine.BoundsInt*)IL2CPP.il2cpp_object_unbox(ret);
+        }
+
+        public unsafe void Arbor_ValueFlow_IValueSetter_UnityEngine_BoundsInt__SetValue(UnityEngine.BoundsInt value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_UnityEngine_BoundsInt__SetValue_Private_Virtual_Final_New_Void_BoundsInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
         [CallerCount(87)]

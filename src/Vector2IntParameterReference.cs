@@ -40,6 +40,15 @@ public sealed class Vector2IntParameterReference : ParameterReference
 			// which is copied out here.
 			return *(Vector2Int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = default(IntPtr);
+			void** param_ = stackalloc void*[1];
+			param_[0] = &value;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_Vector2Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -52,6 +61,16 @@ public sealed class Vector2IntParameterReference : ParameterReference
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_UnityEngine_Vector2Int__GetValue_Private_Virtual_Final_New_Vector2Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Vector2Int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+	}
+
+	public unsafe void Arbor_ValueFlow_IValueSetter_UnityEngine_Vector2Int__SetValue(Vector2Int value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		void** param_ = stackalloc void*[1];
+		param_[0] = &value;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_UnityEngine_Vector2Int__SetValue_Private_Virtual_Final_New_Void_Vector2Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	/// <summary>

@@ -39,6 +39,15 @@ public sealed class Vector3IntParameterReference : ParameterReference
 			IntPtr intPtr = IL2CPP.il2cpp_object_unbox(num2);
 			return *(Vector3Int*)(void*)intPtr;
 		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr num = default(IntPtr);
+			void** ptr = stackalloc void*[1];
+			ptr[0] = &value;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+		}
 	}
 
 	[CallerCount(0)]
@@ -52,6 +61,16 @@ public sealed class Vector3IntParameterReference : ParameterReference
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr intPtr = IL2CPP.il2cpp_object_unbox(num2);
 		return *(Vector3Int*)(void*)intPtr;
+	}
+
+	public unsafe void Arbor_ValueFlow_IValueSetter_UnityEngine_Vector3Int__SetValue(Vector3Int value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr num = default(IntPtr);
+		void** ptr = stackalloc void*[1];
+		ptr[0] = &value;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_UnityEngine_Vector3Int__SetValue_Private_Virtual_Final_New_Void_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
+		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
 	[CallerCount(87)]

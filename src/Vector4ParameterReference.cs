@@ -33,6 +33,13 @@ namespace Arbor
                 // fields, and dereferencing copies the value out.
                 return *(UnityEngine.Vector4*)IL2CPP.il2cpp_object_unbox(result);
             }
+            set
+            {
+                void** args = stackalloc void*[1];
+                args[0] = &value;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
         }
 
         [CallerCount(0)]
@@ -42,6 +49,14 @@ namespace Arbor
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_UnityEngine_Vector4__GetValue_Private_Virtual_Final_New_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(UnityEngine.Vector4*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe void Arbor_ValueFlow_IValueSetter_UnityEngine_Vector4__SetValue(UnityEngine.Vector4 value)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &value;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_UnityEngine_Vector4__SetValue_Private_Virtual_Final_New_Void_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(87)]
