@@ -55,6 +55,34 @@ public sealed class VariableParameterReference : ParameterReference
     }
 
     /// <summary>
+    /// A value-type TVariable goes in as the address of the value, a string as a new native string,
+    /// and any other reference as its object pointer.
+    /// </summary>
+    public unsafe bool SetVariable<TVariable>(TVariable value)
+    {
+        nint* ptr = stackalloc nint[1];
+        *ptr = typeof(TVariable).IsValueType ? (nint)(&value) : (value is string ? IL2CPP.ManagedStringToIl2Cpp(value as string) : IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase));
+        nint val = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SetVariable_Public_Boolean_TVariable_0<TVariable>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        if (exc != (nint)0)
+        {
+            throw new Il2CppException(exc);
+        }
+        return *(bool*)IL2CPP.il2cpp_object_unbox(val);
+    }
+
+    public unsafe TVariable GetVariable<TVariable>(TVariable defaultValue)
+    {
+        nint* ptr = stackalloc nint[1];
+        *ptr = typeof(TVariable).IsValueType ? (nint)(&defaultValue) : (defaultValue is string ? IL2CPP.ManagedStringToIl2Cpp(defaultValue as string) : IL2CPP.Il2CppObjectBaseToPtr((object)defaultValue as Il2CppObjectBase));
+        nint val = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetVariable_Public_TVariable_TVariable_0<TVariable>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        if (exc != (nint)0)
+        {
+            throw new Il2CppException(exc);
+        }
+        return IL2CPP.PointerToValueGeneric<TVariable>(val, false, true);
+    }
+
+    /// <summary>
     /// Allocates the native object through the pointer constructor, then runs the native
     /// constructor on it. Skipping that call leaves the native object's fields unset.
     /// </summary>

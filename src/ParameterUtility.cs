@@ -43,6 +43,28 @@ namespace Arbor
 			}
 		}
 
+		public unsafe static Il2CppSystem.Type GetValueType(Il2CppSystem.Type type, Il2CppSystem.Type type2)
+		{
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(type);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(type2);
+			IntPtr exc = default(IntPtr);
+			// A static method: the instance pointer is zero.
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParameterUtility.NativeMethodInfoPtr_GetValueType_Public_Static_Type_Type_Type_0, IntPtr.Zero, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr);
+		}
+
+		public unsafe static string GetMenuName(Il2CppSystem.Type type)
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(type);
+			IntPtr exc = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ParameterUtility.NativeMethodInfoPtr_GetMenuName_Public_Static_String_Type_0, IntPtr.Zero, (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return IL2CPP.Il2CppStringToManaged(intPtr);
+		}
+
 		static ParameterUtility()
 		{
 			// Class and field handles must be resolved here before any access, because the

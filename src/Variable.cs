@@ -99,6 +99,19 @@ public class Variable<T> : global::Arbor.VariableBase
             // type.
             return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(__result, false, true);
         }
+        set
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // IL2CPP call support
+            var __exception_ = default(global::System.IntPtr);
+            void** __args = stackalloc void*[1];
+            // A value-type T goes in as the address of the value, a string as a new native string,
+            // and any other reference as its object pointer.
+            __args[0] = typeof(T).IsValueType ? &value : (void*)(value is string ? global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value as string) : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((object)value as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+            var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_);
+            return;
+        }
     }
 
     // Methods
@@ -181,8 +194,8 @@ public class Variable<T> : global::Arbor.VariableBase
             global::System.IntPtr __fieldPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Parameter));
 
             // The flags here differ from the method results, because this reads the field in place
-            // as stored in the object and not a boxed return value. There is no setter, so writes
-            // must go through valueObject.
+            // as stored in the object and not a boxed return value. There is no setter; writes go
+            // through value or valueObject.
             return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(__fieldPtr, true, false);
         }
     }
