@@ -39,6 +39,46 @@ namespace Arbor
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
+        public unsafe bool Arbor_IParameterAccessor_TryGetValue(Parameter parameter, out Il2CppSystem.Object value)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            IntPtr valuePtr = IntPtr.Zero;
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = ((parameter != null) ? parameter.Pointer : IntPtr.Zero);
+            *(ptr + 1) = (IntPtr)(&valuePtr);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector2Int.NativeMethodInfoPtr_Arbor_IParameterAccessor_TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            value = (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(valuePtr);
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_UnityEngine_Vector2Int__TryGetValue(Parameter parameter, out UnityEngine.Vector2Int value)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            UnityEngine.Vector2Int value2 = default(UnityEngine.Vector2Int);
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = ((parameter != null) ? parameter.Pointer : IntPtr.Zero);
+            *(ptr + 1) = (IntPtr)(&value2);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector2Int.NativeMethodInfoPtr_Arbor_IParameterAccessor_UnityEngine_Vector2Int__TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Vector2Int_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            value = value2;
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_UnityEngine_Vector2Int__SetValue(Parameter parameter, UnityEngine.Vector2Int value)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = ((parameter != null) ? parameter.Pointer : IntPtr.Zero);
+            *(ptr + 1) = (IntPtr)(&value);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector2Int.NativeMethodInfoPtr_Arbor_IParameterAccessor_UnityEngine_Vector2Int__SetValue_Private_Virtual_Final_New_Boolean_Parameter_Vector2Int_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
         /// <summary>
         /// Creates a new native object and runs its native constructor, in that order.
         /// </summary>
@@ -122,6 +162,46 @@ namespace Arbor
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
+        public unsafe bool Arbor_IParameterAccessor_TryGetValue(Parameter parameter, out Il2CppSystem.Object value)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            IntPtr valuePtr = IntPtr.Zero;
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = ((parameter != null) ? parameter.Pointer : IntPtr.Zero);
+            *(ptr + 1) = (IntPtr)(&valuePtr);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector3.NativeMethodInfoPtr_Arbor_IParameterAccessor_TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            value = (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(valuePtr);
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_UnityEngine_Vector3__TryGetValue(Parameter parameter, out UnityEngine.Vector3 value)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            UnityEngine.Vector3 value2 = default(UnityEngine.Vector3);
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = ((parameter != null) ? parameter.Pointer : IntPtr.Zero);
+            *(ptr + 1) = (IntPtr)(&value2);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector3.NativeMethodInfoPtr_Arbor_IParameterAccessor_UnityEngine_Vector3__TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            value = value2;
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_UnityEngine_Vector3__SetValue(Parameter parameter, UnityEngine.Vector3 value)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = ((parameter != null) ? parameter.Pointer : IntPtr.Zero);
+            *(ptr + 1) = (IntPtr)(&value);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector3.NativeMethodInfoPtr_Arbor_IParameterAccessor_UnityEngine_Vector3__SetValue_Private_Virtual_Final_New_Boolean_Parameter_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
         [global::Il2CppInterop.Common.Attributes.CallerCount(1864)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe ParameterAccessorVector3() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Arbor.ParameterAccessorVector3>.NativeClassPtr))
@@ -188,6 +268,46 @@ namespace Arbor
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
+        public unsafe bool Arbor_IParameterAccessor_TryGetValue(Parameter parameter, out Il2CppSystem.Object value)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            IntPtr valuePtr = IntPtr.Zero;
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = ((parameter != null) ? parameter.Pointer : IntPtr.Zero);
+            *(ptr + 1) = (IntPtr)(&valuePtr);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector3Int.NativeMethodInfoPtr_Arbor_IParameterAccessor_TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            value = (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(valuePtr);
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_UnityEngine_Vector3Int__TryGetValue(Parameter parameter, out UnityEngine.Vector3Int value)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            UnityEngine.Vector3Int value2 = default(UnityEngine.Vector3Int);
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = ((parameter != null) ? parameter.Pointer : IntPtr.Zero);
+            *(ptr + 1) = (IntPtr)(&value2);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector3Int.NativeMethodInfoPtr_Arbor_IParameterAccessor_UnityEngine_Vector3Int__TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Vector3Int_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            value = value2;
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_UnityEngine_Vector3Int__SetValue(Parameter parameter, UnityEngine.Vector3Int value)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = ((parameter != null) ? parameter.Pointer : IntPtr.Zero);
+            *(ptr + 1) = (IntPtr)(&value);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector3Int.NativeMethodInfoPtr_Arbor_IParameterAccessor_UnityEngine_Vector3Int__SetValue_Private_Virtual_Final_New_Boolean_Parameter_Vector3Int_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
         [global::Il2CppInterop.Common.Attributes.CallerCount(1864)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe ParameterAccessorVector3Int() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Arbor.ParameterAccessorVector3Int>.NativeClassPtr))
@@ -249,6 +369,46 @@ namespace Arbor
             IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector4.NativeMethodInfoPtr_Arbor_IParameterAccessor_SetValue_Private_Virtual_Final_New_Boolean_Parameter_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             // This must precede the unbox, because intPtr is not a boxed bool when the native side
             // threw.
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_TryGetValue(Parameter parameter, out Il2CppSystem.Object value)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            IntPtr valuePtr = IntPtr.Zero;
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = ((parameter != null) ? parameter.Pointer : IntPtr.Zero);
+            *(ptr + 1) = (IntPtr)(&valuePtr);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector4.NativeMethodInfoPtr_Arbor_IParameterAccessor_TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            value = (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(valuePtr);
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_UnityEngine_Vector4__TryGetValue(Parameter parameter, out UnityEngine.Vector4 value)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            UnityEngine.Vector4 value2 = default(UnityEngine.Vector4);
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = ((parameter != null) ? parameter.Pointer : IntPtr.Zero);
+            *(ptr + 1) = (IntPtr)(&value2);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector4.NativeMethodInfoPtr_Arbor_IParameterAccessor_UnityEngine_Vector4__TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Vector4_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            value = value2;
+            return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_UnityEngine_Vector4__SetValue(Parameter parameter, UnityEngine.Vector4 value)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr num;
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = ((parameter != null) ? parameter.Pointer : IntPtr.Zero);
+            *(ptr + 1) = (IntPtr)(&value);
+            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.ParameterAccessorVector4.NativeMethodInfoPtr_Arbor_IParameterAccessor_UnityEngine_Vector4__SetValue_Private_Virtual_Final_New_Boolean_Parameter_Vector4_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }

@@ -39,6 +39,43 @@ namespace Arbor
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
+        public unsafe bool Arbor_IParameterAccessor_TryGetValue(Parameter parameter, out Il2CppSystem.Object value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr valuePtr = IntPtr.Zero;
+            nint* args = stackalloc nint[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(parameter);
+            args[1] = (IntPtr)(&valuePtr);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ParameterAccessorRectInt.NativeMethodInfoPtr_Arbor_IParameterAccessor_TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            value = (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(valuePtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_UnityEngine_RectInt__TryGetValue(Parameter parameter, out UnityEngine.RectInt value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            UnityEngine.RectInt value2 = default(UnityEngine.RectInt);
+            nint* args = stackalloc nint[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(parameter);
+            args[1] = (IntPtr)(&value2);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ParameterAccessorRectInt.NativeMethodInfoPtr_Arbor_IParameterAccessor_UnityEngine_RectInt__TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            value = value2;
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_UnityEngine_RectInt__SetValue(Parameter parameter, UnityEngine.RectInt value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(parameter);
+            args[1] = (IntPtr)(&value);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ParameterAccessorRectInt.NativeMethodInfoPtr_Arbor_IParameterAccessor_UnityEngine_RectInt__SetValue_Private_Virtual_Final_New_Boolean_Parameter_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
         [CallerCount(1864)]
         [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe ParameterAccessorRectInt()

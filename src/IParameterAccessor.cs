@@ -11,6 +11,23 @@ public class IParameterAccessor : Il2CppObjectBase
   private static readonly IntPtr NativeMethodInfoPtr_TryGetValue_Public_Abstract_Virtual_New_Boolean_Parameter_byref_Object_0;
   private static readonly IntPtr NativeMethodInfoPtr_SetValue_Public_Abstract_Virtual_New_Boolean_Parameter_Object_0;
 
+  public virtual unsafe bool TryGetValue(Parameter parameter, out Il2CppSystem.Object value)
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IntPtr exc;
+    // The native method writes the object pointer it found into valuePtr.
+    IntPtr valuePtr = IntPtr.Zero;
+    IntPtr* args = stackalloc IntPtr[2]
+             {
+               IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameter),
+               (IntPtr) (&valuePtr)
+             };
+    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IParameterAccessor.NativeMethodInfoPtr_TryGetValue_Public_Abstract_Virtual_New_Boolean_Parameter_byref_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
+    value = valuePtr == IntPtr.Zero ? null : new Il2CppSystem.Object(valuePtr);
+    return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(ptr);
+  }
+
   [CallerCount(0)]
   public virtual unsafe bool SetValue(Parameter parameter, Il2CppSystem.Object value)
   {

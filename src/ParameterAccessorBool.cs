@@ -34,6 +34,40 @@ namespace Arbor{
 			// The native bool comes back boxed; unboxing yields a pointer to its payload.
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
+		public unsafe bool Arbor_IParameterAccessor_TryGetValue(Parameter parameter, out Il2CppSystem.Object value){
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exception = default(nint);
+			IntPtr valuePtr = IntPtr.Zero;
+			nint* arguments = stackalloc nint[2];
+			*arguments = IL2CPP.Il2CppObjectBaseToPtr(parameter);
+			arguments[1] = (IntPtr)(&valuePtr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			value = (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(valuePtr);
+			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		}
+		public unsafe bool Arbor_IParameterAccessor_System_Boolean__TryGetValue(Parameter parameter, out bool value){
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exception = default(nint);
+			bool value2 = default(bool);
+			nint* arguments = stackalloc nint[2];
+			*arguments = IL2CPP.Il2CppObjectBaseToPtr(parameter);
+			arguments[1] = (IntPtr)(&value2);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_System_Boolean__TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			value = value2;
+			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		}
+		public unsafe bool Arbor_IParameterAccessor_System_Boolean__SetValue(Parameter parameter, bool value){
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exception = default(nint);
+			nint* arguments = stackalloc nint[2];
+			*arguments = IL2CPP.Il2CppObjectBaseToPtr(parameter);
+			arguments[1] = (IntPtr)(&value);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_System_Boolean__SetValue_Private_Virtual_Final_New_Boolean_Parameter_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		}
 		[CallerCount(1864)]
 		[CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ParameterAccessorBool()

@@ -56,6 +56,56 @@ namespace Arbor
             return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
         }
 
+        public unsafe bool Arbor_IParameterAccessor_TryGetValue(Parameter parameter, out Il2CppSystem.Object value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr valuePtr = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(parameter);
+            args[1] = (IntPtr)(&valuePtr);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            value = (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(valuePtr);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_System_Int32__TryGetValue(Parameter parameter, out int value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            int value2 = default(int);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(parameter);
+            args[1] = (IntPtr)(&value2);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_System_Int32__TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            value = value2;
+            return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_System_Int32__SetValue(Parameter parameter, int value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(parameter);
+            args[1] = (IntPtr)(&value);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_System_Int32__SetValue_Private_Virtual_Final_New_Boolean_Parameter_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
+        }
+
+        public unsafe bool Arbor_IParameterAccessor_System_Enum__TryGetValue(Parameter parameter, out Il2CppSystem.Enum value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr valuePtr = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(parameter);
+            args[1] = (IntPtr)(&valuePtr);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_System_Enum__TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Enum_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            value = (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Enum(valuePtr);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
+        }
+
         [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(1864)]
         public unsafe ParameterAccessorEnum() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ParameterAccessorEnum>.NativeClassPtr))

@@ -41,6 +41,52 @@ public sealed class ParameterAccessorFloat : Il2CppSystem.Object
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
+	public unsafe bool Arbor_IParameterAccessor_TryGetValue(Parameter parameter, out Il2CppSystem.Object value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr valuePtr = IntPtr.Zero;
+		IntPtr* array = stackalloc IntPtr[2]
+		{
+			IL2CPP.Il2CppObjectBaseToPtr(parameter),
+			(IntPtr)(&valuePtr)
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		value = (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(valuePtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	public unsafe bool Arbor_IParameterAccessor_System_Single__TryGetValue(Parameter parameter, out float value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		float value2 = default(float);
+		IntPtr* array = stackalloc IntPtr[2]
+		{
+			IL2CPP.Il2CppObjectBaseToPtr(parameter),
+			(IntPtr)(&value2)
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_System_Single__TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		value = value2;
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	public unsafe bool Arbor_IParameterAccessor_System_Single__SetValue(Parameter parameter, float value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr* array = stackalloc IntPtr[2]
+		{
+			IL2CPP.Il2CppObjectBaseToPtr(parameter),
+			(IntPtr)(&value)
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_System_Single__SetValue_Private_Virtual_Final_New_Boolean_Parameter_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
 	/// <summary>
 	/// The chained constructor only allocates the native object; its native parameterless
 	/// constructor is then run on it below.

@@ -42,6 +42,52 @@ public sealed class ParameterAccessorInt : Il2CppSystem.Object
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
+	public unsafe bool Arbor_IParameterAccessor_TryGetValue(Parameter parameter, out Il2CppSystem.Object value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr valuePtr = IntPtr.Zero;
+		IntPtr* array = stackalloc IntPtr[2]
+		{
+			IL2CPP.Il2CppObjectBaseToPtr(parameter),
+			(IntPtr)(&valuePtr)
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		value = (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(valuePtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	public unsafe bool Arbor_IParameterAccessor_System_Int32__TryGetValue(Parameter parameter, out int value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		int value2 = default(int);
+		IntPtr* array = stackalloc IntPtr[2]
+		{
+			IL2CPP.Il2CppObjectBaseToPtr(parameter),
+			(IntPtr)(&value2)
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_System_Int32__TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		value = value2;
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	public unsafe bool Arbor_IParameterAccessor_System_Int32__SetValue(Parameter parameter, int value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr* array = stackalloc IntPtr[2]
+		{
+			IL2CPP.Il2CppObjectBaseToPtr(parameter),
+			(IntPtr)(&value)
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_System_Int32__SetValue_Private_Virtual_Final_New_Boolean_Parameter_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
 	/// <summary>
 	/// Allocation and construction are separate: the chained constructor allocates, then the native
 	/// constructor is invoked on that object.

@@ -38,6 +38,52 @@ public sealed class ParameterAccessorLong : Il2CppSystem.Object
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
+	public unsafe bool Arbor_IParameterAccessor_TryGetValue(Parameter parameter, out Il2CppSystem.Object value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr valuePtr = IntPtr.Zero;
+		IntPtr* array = stackalloc IntPtr[2]
+		{
+			IL2CPP.Il2CppObjectBaseToPtr(parameter),
+			(IntPtr)(&valuePtr)
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		value = (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(valuePtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	public unsafe bool Arbor_IParameterAccessor_System_Int64__TryGetValue(Parameter parameter, out long value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		long value2 = default(long);
+		IntPtr* array = stackalloc IntPtr[2]
+		{
+			IL2CPP.Il2CppObjectBaseToPtr(parameter),
+			(IntPtr)(&value2)
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_System_Int64__TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		value = value2;
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	public unsafe bool Arbor_IParameterAccessor_System_Int64__SetValue(Parameter parameter, long value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr* array = stackalloc IntPtr[2]
+		{
+			IL2CPP.Il2CppObjectBaseToPtr(parameter),
+			(IntPtr)(&value)
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_System_Int64__SetValue_Private_Virtual_Final_New_Boolean_Parameter_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
 	/// <summary>
 	/// The chained constructor allocates the native object, but it is not constructed until its
 	/// native constructor is invoked below.

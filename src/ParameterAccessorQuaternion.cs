@@ -39,6 +39,52 @@ public sealed class ParameterAccessorQuaternion : Il2CppSystem.Object
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
+	public unsafe bool Arbor_IParameterAccessor_TryGetValue(Parameter parameter, out Il2CppSystem.Object value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr valuePtr = IntPtr.Zero;
+		IntPtr* array = stackalloc IntPtr[2]
+		{
+			IL2CPP.Il2CppObjectBaseToPtr(parameter),
+			(IntPtr)(&valuePtr)
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		value = (valuePtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(valuePtr);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	public unsafe bool Arbor_IParameterAccessor_UnityEngine_Quaternion__TryGetValue(Parameter parameter, out UnityEngine.Quaternion value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		UnityEngine.Quaternion value2 = default(UnityEngine.Quaternion);
+		IntPtr* array = stackalloc IntPtr[2]
+		{
+			IL2CPP.Il2CppObjectBaseToPtr(parameter),
+			(IntPtr)(&value2)
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_UnityEngine_Quaternion__TryGetValue_Private_Virtual_Final_New_Boolean_Parameter_byref_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		value = value2;
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	public unsafe bool Arbor_IParameterAccessor_UnityEngine_Quaternion__SetValue(Parameter parameter, UnityEngine.Quaternion value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr* array = stackalloc IntPtr[2]
+		{
+			IL2CPP.Il2CppObjectBaseToPtr(parameter),
+			(IntPtr)(&value)
+		};
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_UnityEngine_Quaternion__SetValue_Private_Virtual_Final_New_Boolean_Parameter_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
 	/// <summary>
 	/// Two steps: the chained constructor allocates, then the native parameterless constructor runs
 	/// on the new object.
