@@ -297,23 +297,20 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
     }
 
     /// <summary>
-    /// The native method writes a value-type T straight into value; a reference result is written
-    /// as an object pointer into a local, which is then converted to T.
+    /// The native method writes a value-type T straight into a local T; a reference result is
+    /// written as an object pointer into a local, which is then converted to T.
     /// </summary>
     public unsafe bool TryGetValue<T>(out T value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        value = default(T);
+        T value2 = default(T);
         IntPtr valuePtr = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
-        *(nint*)ptr = typeof(T).IsValueType ? (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : (nint)(&valuePtr);
+        *(nint*)ptr = typeof(T).IsValueType ? (nint)(&value2) : (nint)(&valuePtr);
         IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_TryGetValue_Public_Boolean_byref_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        if (!typeof(T).IsValueType)
-        {
-            value = IL2CPP.PointerToValueGeneric<T>(valuePtr, false, false);
-        }
+        value = typeof(T).IsValueType ? value2 : IL2CPP.PointerToValueGeneric<T>(valuePtr, false, false);
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr2);
     }
 
