@@ -516,6 +516,7 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
     private sealed class MethodInfoStoreGeneric_GetVariableList_Public_IList_1_TVariable_0<TVariable>
     {
         internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetVariableList_Public_IList_1_TVariable_0, Il2CppClassPointerStore<AnyParameterReference>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TVariable>.NativeClassPtr)) }))));
+    }
 
     private sealed class MethodInfoStoreGeneric_SetValue_Public_Boolean_T_0<T>
     {
