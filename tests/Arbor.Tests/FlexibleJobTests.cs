@@ -66,11 +66,5 @@ namespace Arbor.Tests
 
             Assert.Equal(TimeType.Realtime, ((FlexibleField<TimeType>)TimeType.Realtime).value);
         }
-
-        [Fact]
-        public void FlexibleValueOverZeroPointerFailsAtNullCheck()
-        {
-            Assert.Throws<NullReferenceException>(() => new FlexibleFloat(IntPtr.Zero).value);
-        }
     }
 }

@@ -12,7 +12,7 @@ namespace Arbor.Tests
         [Fact]
         public void WrapperOverZeroPointerFailsAtNullCheck()
         {
-            Assert.Throws<NullReferenceException>(() => new AnimatorName(IntPtr.Zero).UpdateHash());
+            Assert.Throws<NullReferenceException>(() => new FlexibleFloat(IntPtr.Zero).value);
         }
 
         [Fact]
