@@ -15,10 +15,10 @@ namespace Il2CppInterop.Runtime
 
         static Il2CppClassPointerStore()
         {
-            if (!typeof(T).IsGenericParameter)
-                RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
-            if (NativeClassPtr == IntPtr.Zero && (!typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)) || typeof(T).Assembly == typeof(Il2CppObjectBase).Assembly))
+            if (!typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)) || typeof(T).Assembly == typeof(Il2CppObjectBase).Assembly)
                 NativeClassPtr = NativeRuntime.ClassForManagedType(typeof(T));
+            else
+                RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
         }
     }
 }

@@ -63,8 +63,8 @@ namespace Il2CppSystem.Collections.Generic
 
     public unsafe class List<T> : Object
     {
-        private static IntPtr ItemsField => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "_items");
-        private static IntPtr SizeField => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "_size");
+        private static readonly IntPtr ItemsField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "_items");
+        private static readonly IntPtr SizeField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "_size");
         private static readonly int ElementSize = typeof(T).IsValueType ? Unsafe.SizeOf<T>() : IntPtr.Size;
 
         public List(IntPtr pointer) : base(pointer)
