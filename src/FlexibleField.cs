@@ -194,7 +194,7 @@ public class FlexibleField<T> : FlexibleFieldBase
 		IntPtr* arguments = stackalloc IntPtr[1];
 		// A value-type T is passed as the address of the value, a reference T as its object
 		// pointer.
-		arguments[0] = typeof(T).IsValueType ? (IntPtr)(&value) : IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase);
+		arguments[0] = typeof(T).IsValueType ? (IntPtr)(&value) : (value is string ? IL2CPP.ManagedStringToIl2Cpp(value as string) : IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase));
 		IntPtr exception;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -238,7 +238,7 @@ public class FlexibleField<T> : FlexibleFieldBase
 	public static unsafe explicit operator FlexibleField<T>(T value)
 	{
 		IntPtr* arguments = stackalloc IntPtr[1];
-		arguments[0] = typeof(T).IsValueType ? (IntPtr)(&value) : IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase);
+		arguments[0] = typeof(T).IsValueType ? (IntPtr)(&value) : (value is string ? IL2CPP.ManagedStringToIl2Cpp(value as string) : IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppObjectBase));
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleField_1_T_T_0, IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);

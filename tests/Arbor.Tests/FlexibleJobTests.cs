@@ -66,5 +66,22 @@ namespace Arbor.Tests
 
             Assert.Equal(TimeType.Realtime, ((FlexibleField<TimeType>)TimeType.Realtime).value);
         }
+
+        [Fact]
+        public unsafe void FlexibleFieldOfStringHandsItsConstantToTheGame()
+        {
+            int valueAt = At<FlexibleField<string>>("_Value");
+            Native.Body<FlexibleField<string>>(100664036, (self, args) => { *(IntPtr*)(self + valueAt) = args[0]; return IntPtr.Zero; });
+            Native.Body<FlexibleField<string>>(100664040, (self, args) =>
+            {
+                var created = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlexibleField<string>>.NativeClassPtr);
+                *(IntPtr*)(created + valueAt) = args[0];
+                return created;
+            });
+            Native.Body<FlexibleField<string>>(100664033, (self, args) => *(IntPtr*)(self + valueAt));
+
+            Assert.Equal("Gate", new FlexibleField<string>("Gate").value);
+            Assert.Equal("Open", ((FlexibleField<string>)"Open").value);
+        }
     }
 }
