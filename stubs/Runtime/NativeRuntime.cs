@@ -4,6 +4,8 @@
 // game's compiled code): the host side (the example, or tests acting as the game) gives them.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
@@ -48,7 +50,7 @@ namespace StandIn
     public static unsafe class NativeRuntime
     {
         internal const int HeaderSize = 16;
-        internal const int FieldSlotSize = 32;
+        internal const int FieldSlotSize = 64;
         internal const int MaxFields = 512;
         internal const int ArrayDataOffset = 32;
         private const int ObjectSize = HeaderSize + FieldSlotSize * MaxFields;
@@ -59,8 +61,9 @@ namespace StandIn
             public string Assembly = "", Namespace = "", Name = "";
             public ClassInfo? DeclaringClass, GenericDefinition, ElementClass;
             public IntPtr[] GenericArguments = Array.Empty<IntPtr>();
-            public int ValueSize = FieldSlotSize;
+            public int ValueSize = FieldSlotSize, FieldEnd;
             public bool IsValueType;
+            public Type? Wrapper;
             public string FullName => DeclaringClass != null ? DeclaringClass.FullName + "/" + Name : (Namespace.Length == 0 ? Name : Namespace + "." + Name);
         }
 
@@ -86,7 +89,7 @@ namespace StandIn
         private static readonly Dictionary<(IntPtr, IntPtr), MethodInfo> Overrides = new();
         private static readonly Dictionary<IntPtr, IntPtr> TypeObjects = new();
         private static readonly Dictionary<IntPtr, List<Delegate>> DelegateTargets = new();
-        private static int fieldCount;
+        private static int fieldEnd;
 
         private static IntPtr Alloc(int size) => (IntPtr)NativeMemory.AllocZeroed((nuint)size);
 
@@ -152,15 +155,30 @@ namespace StandIn
             var klass = GetClass(assembly, ns, type.Name);
             if (type.IsValueType && !type.IsGenericTypeDefinition)
             {
-                var size = (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf))!.MakeGenericMethod(type).Invoke(null, null)!;
-                Class(klass).ValueSize = size;
+                Class(klass).ValueSize = SizeOf(type);
                 Class(klass).IsValueType = true;
             }
             return klass;
         }
 
+        private static int SizeOf(Type type) => (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf))!.MakeGenericMethod(type).Invoke(null, null)!;
+
         private static IntPtr ClassPointerOf(Type type) =>
-            (IntPtr)typeof(Il2CppInterop.Runtime.Il2CppClassPointerStore<>).MakeGenericType(type).GetField("NativeClassPtr")!.GetValue(null)!;
+            (IntPtr)typeof(Il2CppInterop.Runtime.Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr")!.GetValue(null)!;
+
+        /// <summary>Ties a class to the wrapper type that set it in the class store; a wrapper over a
+        /// value type makes the class a value type.</summary>
+        internal static void SetWrapper(IntPtr klass, Type wrapper)
+        {
+            if (klass == IntPtr.Zero)
+                return;
+            var info = Class(klass);
+            lock (Gate)
+            {
+                info.Wrapper ??= wrapper;
+                info.IsValueType |= typeof(Il2CppSystem.ValueType).IsAssignableFrom(wrapper);
+            }
+        }
 
         public static IntPtr MakeGenericClass(IntPtr definition, IntPtr[] arguments)
         {
@@ -233,20 +251,42 @@ namespace StandIn
 
         // ---- fields ----
 
+        /// <summary>A value type's fields lie within its own data, which they extend; a class's fields
+        /// each get their own room in every object, so that no two classes' fields overlap.</summary>
         public static IntPtr GetField(IntPtr klass, string name)
         {
-            Class(klass);
+            var info = Class(klass);
+            lock (Gate)
+            {
+                if (Fields.TryGetValue((klass, name), out var found))
+                    return found;
+            }
+            int size = FieldSize(info, name);
             lock (Gate)
             {
                 if (Fields.TryGetValue((klass, name), out var field))
                     return field;
-                if (fieldCount == MaxFields)
+                ref int end = ref info.IsValueType ? ref info.FieldEnd : ref fieldEnd;
+                if (end + size > FieldSlotSize * MaxFields)
                     throw new InvalidOperationException("the runtime stand-in has no room for more fields");
                 field = Alloc(16);
-                FieldData[field] = (HeaderSize + FieldSlotSize * fieldCount++, Alloc(FieldSlotSize));
+                FieldData[field] = (HeaderSize + end, Alloc(size));
+                end += size;
+                if (info.IsValueType)
+                    info.ValueSize = end;
                 Fields[(klass, name)] = field;
                 return field;
             }
+        }
+
+        /// <summary>The room a field takes: that of its type where the class's wrapper has a member of
+        /// the field's name, else a slot that holds any engine value.</summary>
+        private static int FieldSize(ClassInfo info, string name)
+        {
+            var member = info.Wrapper?.GetMember(name, MemberTypes.Field | MemberTypes.Property, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly).FirstOrDefault();
+            var type = (member as PropertyInfo)?.PropertyType ?? (member as FieldInfo)?.FieldType;
+            int size = type == null ? FieldSlotSize : type.IsValueType ? SizeOf(type) : typeof(Il2CppSystem.ValueType).IsAssignableFrom(type) ? Class(ClassPointerOf(type)).ValueSize : IntPtr.Size;
+            return (size + 7) & ~7;
         }
 
         private static (int Offset, IntPtr Static) Field(IntPtr field)
@@ -400,7 +440,7 @@ namespace StandIn
         public static IntPtr Box(IntPtr klass, IntPtr data)
         {
             var obj = NewObject(klass);
-            Buffer.MemoryCopy((void*)data, (void*)(obj + HeaderSize), FieldSlotSize, Class(klass).ValueSize);
+            Buffer.MemoryCopy((void*)data, (void*)(obj + HeaderSize), Class(klass).ValueSize, Class(klass).ValueSize);
             return obj;
         }
 

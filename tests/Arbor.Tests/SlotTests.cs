@@ -34,6 +34,17 @@ namespace Arbor.Tests
 
             Assert.True(input.GetValue(out float value));
             Assert.Equal(4.25f, value);
+
+            // A value of over 32 bytes keeps every byte, in the output slot's field and boxed by the game's getter.
+            int hitAt = At<OutputSlot<RaycastHit>>("value");
+            Native.Body<InputSlot<RaycastHit>>(100663636, (self, args) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<RaycastHit>.NativeClassPtr, *(IntPtr*)(self + linkAt) + hitAt));
+            var hit = new RaycastHit { point = new Vector3 { x = 1 }, distance = 2, collider = 3 };
+            var hitOutput = New<OutputSlotRaycastHit>();
+            *(RaycastHit*)(hitOutput.Pointer + hitAt) = hit;
+            var hitInput = New<InputSlotRaycastHit>();
+            *(IntPtr*)(hitInput.Pointer + linkAt) = hitOutput.Pointer;
+
+            Assert.Equal(hit, hitInput.Arbor_ValueFlow_IValueGetter_T__GetValue());
         }
 
         [Fact]

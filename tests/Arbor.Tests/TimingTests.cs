@@ -65,14 +65,27 @@ namespace Arbor.Tests
             Assert.Equal(new TimerTask().Pointer, constructed);
 
             // A struct's native constructor gets the address of its data, where the game writes the
-            // dispatcher at the field's offset less the object header.
+            // dispatcher and the token at the fields' offsets less the object header. The awaiter's
+            // constructor copies both into the awaitable held in its own data.
             var header = (int)IL2CPP.il2cpp_object_unbox(IntPtr.Zero);
-            var dispatcherField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<YieldAwaitable>.NativeClassPtr, "dispatcher");
-            Native.Body<YieldAwaitable>(100666600, (self, args) => { *(IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(dispatcherField) - header) = args[0]; return IntPtr.Zero; });
+            int At<T>(string field) => (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field)) - header;
+            int dispatcherAt = At<YieldAwaitable>("dispatcher"), tokenAt = At<YieldAwaitable>("cancellationToken"), awaitableAt = At<YieldAwaitable.Awaiter>("_Awaitable");
+            Native.Body<YieldAwaitable>(100666600, (self, args) => { *(IntPtr*)(self + dispatcherAt) = args[0]; *(IntPtr*)(self + tokenAt) = *(IntPtr*)args[1]; return IntPtr.Zero; });
+            Native.Body<YieldAwaitable.Awaiter>(100666602, (self, args) =>
+            {
+                foreach (int at in new[] { dispatcherAt, tokenAt })
+                    *(IntPtr*)(self + awaitableAt + at) = *(IntPtr*)(IL2CPP.il2cpp_object_unbox(args[0]) + at);
+                return IntPtr.Zero;
+            });
             var dispatcher = new IActionDispatcher(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IActionDispatcher>.NativeClassPtr));
             var token = new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr));
+            *(IntPtr*)IL2CPP.il2cpp_object_unbox(token.Pointer) = constructed;
+            var awaitable = new YieldAwaitable(dispatcher, token);
+            var held = new YieldAwaitable.Awaiter(ref awaitable)._Awaitable;
 
-            Assert.Equal(dispatcher.Pointer, new YieldAwaitable(dispatcher, token).dispatcher.Pointer);
+            Assert.Equal(dispatcher.Pointer, awaitable.dispatcher.Pointer);
+            Assert.Equal(dispatcher.Pointer, held.dispatcher.Pointer);
+            Assert.Equal(constructed, *(IntPtr*)IL2CPP.il2cpp_object_unbox(held.cancellationToken.Pointer));
         }
 
         [Fact]
