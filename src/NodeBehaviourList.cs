@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Arbor
 {
@@ -42,7 +44,7 @@ namespace Arbor
 		{
 			// Removes only the first matching entry; duplicates stay in the list.
 			this._Objects.Remove(behaviour);
-			NodeBehaviour nodeBehaviour = behaviour as NodeBehaviour;
+			NodeBehaviour nodeBehaviour = behaviour?.TryCast<NodeBehaviour>();
 			if (nodeBehaviour != null)
 			{
 				node._Behaviours.Remove(nodeBehaviour);
@@ -61,7 +63,7 @@ namespace Arbor
 					int num = node._Behaviours.IndexOf(@object);
 					if (num == -1)
 					{
-						if (@object is T)
+						if (@object.TryCast<T>() != null)
 						{
 							node._Behaviours.Add(@object);
 						}
@@ -73,7 +75,7 @@ namespace Arbor
 							node.ObserveBehaviours();
 						}
 					}
-					else if (!(@object is NodeBehaviour))
+					else if (@object.TryCast<NodeBehaviour>() == null)
 					{
 						this._Objects[i] = node._Behaviours[num];
 					}
@@ -90,6 +92,27 @@ namespace Arbor
 			return this._Objects.Contains(obj);
 		}
 
-		public List<UnityEngine.Object> _Objects = new List<UnityEngine.Object>();
+		public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Object> _Objects
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Objects));
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Object>(intPtr);
+			}
+			set
+			{
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Objects), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr__Objects;
+
+		static NodeBehaviourList()
+		{
+			Il2CppClassPointerStore<NodeBehaviourList<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Arbor.dll", "Arbor", "NodeBehaviourList`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NodeBehaviourList<T>>.NativeClassPtr);
+			NativeFieldInfoPtr__Objects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NodeBehaviourList<T>>.NativeClassPtr, "_Objects");
+		}
 	}
 }

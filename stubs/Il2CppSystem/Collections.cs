@@ -110,6 +110,8 @@ namespace Il2CppSystem.Collections.Generic
             return -1;
         }
 
+        public bool Contains(T item) => IndexOf(item) >= 0;
+
         public bool Remove(T item)
         {
             int index = IndexOf(item);

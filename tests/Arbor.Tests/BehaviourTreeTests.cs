@@ -60,5 +60,35 @@ namespace Arbor.Tests
             Assert.True(slot.RemoveBranch(5));
             Assert.Equal(0, slot.branchID);
         }
+
+        [Fact]
+        public void ServiceListFindsTheGamesServicesDestroysOneAndMovesAnother()
+        {
+            // The game's node and its service list hold the same two services.
+            var node = New(p => new Node(p));
+            node._Behaviours = new Il2CppSystem.Collections.Generic.List<UnityEngine.Object>();
+            var game = New(p => new ServiceList(p));
+            game._Objects = new Il2CppSystem.Collections.Generic.List<UnityEngine.Object>();
+            for (int i = 0; i < 2; i++)
+            {
+                var service = New(p => new Service(p));
+                node._Behaviours.Add(service);
+                game._Objects.Add(service);
+            }
+            var list = new ServiceList(game.Pointer);
+            var second = node._Behaviours[1];
+
+            Assert.Equal(2, list.count);
+            Assert.Equal(1, list.IndexOf(second));
+            list.Destroy(node, second);
+            Assert.False(list.ContainsObject(second));
+            Assert.Equal(-1, node._Behaviours.IndexOf(second));
+
+            var added = New(p => new Service(p));
+            game._Objects.Add(added);
+            list.Cast<ServiceList>().MoveBehaviour(node);
+            Assert.Equal(2, list.count);
+            Assert.Equal(1, node._Behaviours.IndexOf(added));
+        }
     }
 }

@@ -34,7 +34,9 @@ namespace Arbor.Tests
             NativeRuntime.SetBody(Native.Method<Node>("ObserveBehaviours", "System.Void"), (self, args) => { observedCount = new Node(self)._Behaviours.Count; return IntPtr.Zero; });
             var decorator = New(p => new Decorator(p));
             var list = New(p => new DecoratorList(p));
-            list._Objects.AddRange(new[] { null, decorator, New(p => new UnityEngine.Object(p)), new UnityEngine.Object(known.Pointer) });
+            list._Objects = new Il2CppSystem.Collections.Generic.List<UnityEngine.Object>();
+            foreach (var item in new[] { null, decorator, New(p => new UnityEngine.Object(p)), new UnityEngine.Object(known.Pointer) })
+                list._Objects.Add(item);
 
             list.MoveBehaviour(node);
             Assert.Equal(3, list.count);
