@@ -12,6 +12,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
         public T Cast<T>() where T : Il2CppObjectBase => (T)Activator.CreateInstance(typeof(T), Pointer)!;
 
         /// <summary>This object as T where its native class is T's, or one whose wrapper derives from T; else null.</summary>
-        public T? TryCast<T>() where T : Il2CppObjectBase => StandIn.NativeRuntime.IsInstance(Pointer, typeof(T)) ? Cast<T>() : null;
+        public T? TryCast<T>() where T : Il2CppObjectBase => StandIn.NativeRuntime.IsInstance(Pointer, Il2CppClassPointerStore<T>.NativeClassPtr, typeof(T)) ? Cast<T>() : null;
     }
 }

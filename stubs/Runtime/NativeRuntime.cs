@@ -181,10 +181,10 @@ namespace StandIn
         }
 
         /// <summary>Whether an object's class is the wrapper's class, or one whose own wrapper derives from it.</summary>
-        internal static bool IsInstance(IntPtr obj, Type wrapper)
+        internal static bool IsInstance(IntPtr obj, IntPtr wrapperClass, Type wrapper)
         {
             var klass = ClassOf(obj);
-            return klass == ClassPointerOf(wrapper) || Class(klass).Wrapper is { } own && wrapper.IsAssignableFrom(own);
+            return klass == wrapperClass || Class(klass).Wrapper is { } own && wrapper.IsAssignableFrom(own);
         }
 
         public static IntPtr MakeGenericClass(IntPtr definition, IntPtr[] arguments)
