@@ -319,24 +319,24 @@ public sealed partial class AnyParameterReference : ParameterReference
 		{
 			void* native = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enumValue_Public_get_Enum_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return new Il2CppSystem.Enum((IntPtr)native);
+			return native != null ? new Il2CppSystem.Enum((IntPtr)native) : null;
 		}
 		[CallerCount(0)]
 		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, XrefRangeStart = 571783, XrefRangeEnd = 571785, RefRangeStart = 0, RefRangeEnd = 0)]
 		set
 		{
-			// This setter differs from the reference-type setters. The enum is unboxed first, so
-			// the argument slot points at the raw enum value rather than at an object. Because of
+			// This setter differs from the reference-type setters. The enum is passed as an object,
+			// so the argument slot holds the object pointer itself. Because of
 			// the NotNull conversion, a null value throws before the native call.
-			void* value2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			void* value2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_enumValue_Public_set_Void_Enum_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &value2, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
 	/// <summary>
-	/// As in the enumValue setter, the enum goes in unboxed, so the argument slot points at the raw
-	/// enum value, and a null value throws before the native call.
+	/// TEnum is a value type natively, so the enum goes in unboxed: the argument slot points at the
+	/// raw enum value, and a null value throws before the native call.
 	/// </summary>
 	public unsafe bool SetEnum<TEnum>(TEnum value) where TEnum : Il2CppSystem.Enum
 	{
