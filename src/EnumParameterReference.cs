@@ -39,7 +39,7 @@ namespace Arbor
                 if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
                 // Each read returns a new wrapper around the returned native object, so two reads
                 // are not the same managed instance.
-                return new Il2CppSystem.Enum(ret);
+                return ret != global::System.IntPtr.Zero ? new Il2CppSystem.Enum(ret) : null;
             }
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -50,7 +50,7 @@ namespace Arbor
                 // invoke below.
                 void** args = stackalloc void*[1];
                 // value must not be null, because its native pointer is taken before the call.
-                args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+                args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
                 var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_Enum_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
                 if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
             }
@@ -86,7 +86,7 @@ namespace Arbor
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_System_Enum__GetValue_Private_Virtual_Final_New_Enum_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
             if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
-            return new Il2CppSystem.Enum(ret);
+            return ret != global::System.IntPtr.Zero ? new Il2CppSystem.Enum(ret) : null;
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -95,7 +95,7 @@ namespace Arbor
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = stackalloc void*[1];
-            args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_System_Enum__SetValue_Private_Virtual_Final_New_Void_Enum_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
             if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
