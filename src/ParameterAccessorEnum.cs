@@ -36,8 +36,8 @@ namespace Arbor
         }
 
         /// <summary>
-        /// Typed overload: the enum reaches the native method as its underlying value, not as an
-        /// object reference.
+        /// Typed overload: the enum reaches the native method as an object reference to the boxed
+        /// value.
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 569184, XrefRangeEnd = 569186, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
@@ -46,10 +46,10 @@ namespace Arbor
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(parameter);
-            // The native method takes the enum by value, so the boxed object is unboxed to a
-            // pointer at its value data. Unlike the object overload, a null value throws here
+            // System.Enum is a reference type, so the native method takes the boxed object
+            // itself. Unlike the object overload, a null value throws here
             // instead of passing through.
-            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_IParameterAccessor_System_Enum__SetValue_Private_Virtual_Final_New_Boolean_Parameter_Enum_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime boxes the bool result, so it is unboxed and read in place.
