@@ -66,7 +66,8 @@ namespace Arbor.Tests
 
             // A struct's native constructor gets the address of its data, where the game writes the
             // dispatcher and the token at the fields' offsets less the object header. The awaiter's
-            // constructor copies both into the awaitable held in its own data.
+            // constructor gets the awaitable by reference, as the address of its data, and copies
+            // both into the awaitable held in its own data.
             var header = (int)IL2CPP.il2cpp_object_unbox(IntPtr.Zero);
             int At<T>(string field) => (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field)) - header;
             int dispatcherAt = At<YieldAwaitable>("dispatcher"), tokenAt = At<YieldAwaitable>("cancellationToken"), awaitableAt = At<YieldAwaitable.Awaiter>("_Awaitable");
@@ -74,7 +75,7 @@ namespace Arbor.Tests
             Native.Body<YieldAwaitable.Awaiter>(100666602, (self, args) =>
             {
                 foreach (int at in new[] { dispatcherAt, tokenAt })
-                    *(IntPtr*)(self + awaitableAt + at) = *(IntPtr*)(IL2CPP.il2cpp_object_unbox(args[0]) + at);
+                    *(IntPtr*)(self + awaitableAt + at) = *(IntPtr*)(args[0] + at);
                 return IntPtr.Zero;
             });
             var dispatcher = new IActionDispatcher(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IActionDispatcher>.NativeClassPtr));

@@ -181,9 +181,9 @@ namespace Arbor.Threading.Tasks
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<YieldAwaitable.Awaiter>.NativeClassPtr))
             {
                 nint* arguments = stackalloc nint[1];
-                // The native constructor takes the awaitable by reference, so the boxed pointer is
-                // passed as is; the in modifier keeps the managed reference from being reassigned.
-                arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(awaitable);
+                // The native constructor takes the awaitable by reference, so a pointer to its
+                // unboxed data is passed; the in modifier keeps the managed reference from being reassigned.
+                arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(awaitable));
                 nint instance = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_byref_YieldAwaitable_0, instance, (void**)arguments, out nint exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
