@@ -34,7 +34,7 @@ namespace Arbor.PlayerLoop
             // address of the caller's variable, so the native write reaches it.
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(subSystem));
             ptr[1] = (IntPtr)Unsafe.AsPointer(ref isInserted);
-            ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(parentSystem);
+            ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(parentSystem));
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerLoopUtility.MethodInfoStoreGeneric_Insert_Public_Static_Boolean_PlayerLoopSystem_byref_Boolean_byref_PlayerLoopSystem_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -46,7 +46,7 @@ namespace Arbor.PlayerLoop
             IntPtr intPtr = default(IntPtr);
             // The argument array has one pointer slot per native parameter, in declaration order.
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(parentSystem);
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(parentSystem));
             // Remove is generic on the native side, so it is invoked through the method closed
             // over T and not the open pointer. The instance is zero because the method is static.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerLoopUtility.MethodInfoStoreGeneric_Remove_Public_Static_Boolean_byref_PlayerLoopSystem_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
@@ -63,7 +63,7 @@ namespace Arbor.PlayerLoop
         {
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(parentSystem);
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(parentSystem));
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerLoopUtility.MethodInfoStoreGeneric_Contains_Public_Static_Boolean_byref_PlayerLoopSystem_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -74,7 +74,7 @@ namespace Arbor.PlayerLoop
         {
             IntPtr exc = default(IntPtr);
             void* intPtr = stackalloc IntPtr[1];
-            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(loop);
+            *(IntPtr*)intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(loop));
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dump_Public_Static_String_byref_PlayerLoopSystem_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Copies the native string into a managed string.
@@ -88,7 +88,7 @@ namespace Arbor.PlayerLoop
             // There are two slots: loop first, then the builder. The builder goes through the
             // conversion without the null check, so a null sb is passed as a zero pointer.
             void* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(loop);
+            *(IntPtr*)intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(loop));
             *(IntPtr*)((byte*)intPtr + 1uL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sb);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dump_Public_Static_Void_byref_PlayerLoopSystem_StringBuilder_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -97,7 +97,7 @@ namespace Arbor.PlayerLoop
         {
             IntPtr exc = default(IntPtr);
             void* intPtr = stackalloc IntPtr[3];
-            *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(loop);
+            *(IntPtr*)intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(loop));
             *(IntPtr*)((byte*)intPtr + 1uL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sb);
             *(IntPtr*)((byte*)intPtr + 2uL * (ulong)sizeof(IntPtr)) = (IntPtr)(&indentLevel);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dump_Private_Static_Void_byref_PlayerLoopSystem_StringBuilder_Int32_0, IntPtr.Zero, (void**)intPtr, out exc);

@@ -42,12 +42,12 @@ namespace Arbor.Tests
             IntPtr TypeArgument(NativeArgs args) => TypeObject(NativeRuntime.GenericArguments(args.Method)[0]);
             NativeRuntime.SetBody(Native.Method<PlayerLoopUtility>(100666665), (self, args) =>
             {
-                var parent = (IntPtr*)IL2CPP.il2cpp_object_unbox(args[2]);
+                var parent = (IntPtr*)args[2];
                 if (parent[0] == TypeArgument(args))
                     (parent[1], *(bool*)args[1]) = (*(IntPtr*)args[0], true);
                 return NativeRuntime.Box(*(bool*)args[1]);
             });
-            NativeRuntime.SetBody(Native.Method<PlayerLoopUtility>(100666667), (self, args) => NativeRuntime.Box(((IntPtr*)IL2CPP.il2cpp_object_unbox(args[0]))[1] == TypeArgument(args)));
+            NativeRuntime.SetBody(Native.Method<PlayerLoopUtility>(100666667), (self, args) => NativeRuntime.Box(((IntPtr*)args[0])[1] == TypeArgument(args)));
             var root = NewSystem<Update>();
             bool inserted = false;
 
