@@ -72,6 +72,33 @@ namespace Arbor.Tests
         }
 
         [Fact]
+        public void EnumValuesReachTheGameAsTheObjectsGivenAndComeBackAsThem()
+        {
+            // System.Enum is a reference type natively: the game keeps the enum object it is given.
+            NativeMethodBody keep = (self, args) => { *(IntPtr*)Slot(self) = args[0]; return IntPtr.Zero; };
+            NativeMethodBody give = (self, args) => *(IntPtr*)Slot(self);
+            Native.Body<EnumParameterReference>(100665845, keep);
+            Native.Body<EnumParameterReference>(100665844, give);
+            Native.Body<AnyParameterReference>(100665701, keep);
+            Native.Body<AnyParameterReference>(100665700, give);
+            Native.Body<ParameterAccessorEnum>(100665071, (self, args) => { *(IntPtr*)Slot(args[0]) = args[1]; return NativeRuntime.Box(true); });
+            var mode = new Il2CppSystem.Enum(NativeRuntime.Box(2));
+
+            var typed = New(p => new EnumParameterReference(p));
+            Assert.Null(typed.value);
+            typed.value = mode;
+            Assert.Equal(mode.Pointer, typed.value.Pointer);
+
+            var any = New(p => new AnyParameterReference(p));
+            any.enumValue = mode;
+            Assert.Equal(mode.Pointer, any.enumValue.Pointer);
+
+            var parameter = New(p => new Parameter(p));
+            Assert.True(New(p => new ParameterAccessorEnum(p)).Arbor_IParameterAccessor_System_Enum__SetValue(parameter, mode));
+            Assert.Equal(mode.Pointer, *(IntPtr*)Slot(parameter.Pointer));
+        }
+
+        [Fact]
         public void TryGetValueAnsweredFalseGivesDefault()
         {
             AnyTryGetValue();
