@@ -4,7 +4,7 @@ using StandIn;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 13: attributes and type constraints.</summary>
+    /// <summary>Attributes and type constraints.</summary>
     public class AttributeTests
     {
         [Fact]

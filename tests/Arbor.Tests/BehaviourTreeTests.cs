@@ -5,7 +5,7 @@ using StandIn;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 9: behaviour trees, through the wrappers, against the game's bodies given here.</summary>
+    /// <summary>Behaviour trees, through the wrappers, against the game's bodies given here.</summary>
     public unsafe class BehaviourTreeTests
     {
         /// <summary>A native field of the game's own object, at the offset the runtime gives it.</summary>

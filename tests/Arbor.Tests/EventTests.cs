@@ -5,7 +5,7 @@ using StandIn;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 10: legacy event parameters.</summary>
+    /// <summary>Legacy event parameters.</summary>
     public class EventTests
     {
         /// <summary>The game's constructor gives the parameter a new flexible value, which

@@ -4,7 +4,7 @@ using StandIn;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 3: flexible values made from a constant, a parameter reference, a slot or a random range.</summary>
+    /// <summary>Flexible values made from a constant, a parameter reference, a slot or a random range.</summary>
     public class FlexibleJobTests
     {
         private static int At<T>(string field) => (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field));

@@ -4,7 +4,7 @@ using StandIn;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 1: graphs and their nodes, through the wrappers, against the game's bodies given here.</summary>
+    /// <summary>Graphs and their nodes, through the wrappers, against the game's bodies given here.</summary>
     public unsafe class GraphJobTests
     {
         /// <summary>A graph type whose wrapper registers no class: no static constructor.</summary>

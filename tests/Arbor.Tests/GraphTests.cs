@@ -5,7 +5,7 @@ using StandIn;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 1: graphs, nodes and the behaviour lists of nodes.</summary>
+    /// <summary>Graphs, nodes and the behaviour lists of nodes.</summary>
     public class GraphTests
     {
         private static T New<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));

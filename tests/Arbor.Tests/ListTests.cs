@@ -5,7 +5,7 @@ using StandIn;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 5: list parameters and list access.</summary>
+    /// <summary>List parameters and list access.</summary>
     public class ListTests
     {
         private static ListAccessor NewAccessor() => new ListAccessor(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ListAccessor>.NativeClassPtr));

@@ -4,7 +4,7 @@ using StandIn;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 2: parameters through their references, accessors and variables.</summary>
+    /// <summary>Parameters through their references, accessors and variables.</summary>
     public unsafe class ParameterJobTests
     {
         // The game's side: each native object keeps its int in a field of its own class.

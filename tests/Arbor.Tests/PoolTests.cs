@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 7: pooled game objects; job 8: collection pools.</summary>
+    /// <summary>Pooled game objects; collection pools.</summary>
     public class PoolTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using StandIn;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 11: reflection helpers.</summary>
+    /// <summary>Reflection helpers.</summary>
     public class ReflectionTests
     {
         private static IntPtr Class(string ns, string name) => IL2CPP.GetIl2CppClass("mscorlib.dll", ns, name);

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Arbor.Tests
 {
-    /// <summary>What every job rests on: the wrappers' own null, exception and result handling.</summary>
+    /// <summary>The wrappers' own null, exception and result handling, on which every call rests.</summary>
     public class RuntimeTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 4: an input slot reads the value of the output slot linked to it.</summary>
+    /// <summary>An input slot reads the value of the output slot linked to it.</summary>
     public class SlotTests
     {
         private static int At<T>(string field) => (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field));

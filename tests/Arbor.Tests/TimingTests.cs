@@ -8,7 +8,7 @@ using UnityEngine.LowLevel;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 12: timing and scheduling.</summary>
+    /// <summary>Timing and scheduling.</summary>
     public class TimingTests
     {
         private class Update { }

@@ -5,7 +5,7 @@ using StandIn;
 
 namespace Arbor.Tests
 {
-    /// <summary>Job 6: value mediators and containers.</summary>
+    /// <summary>Value mediators and containers.</summary>
     public class ValueFlowTests
     {
         /// <summary>The game's ListInstanceType enum, as an enum argument of the mediators.</summary>
