@@ -69,11 +69,11 @@ namespace Arbor
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(flexible);
 			IntPtr exc;
 			// The native operator is static, so no instance pointer is passed.
-			var rentPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_Vector2_FlexibleVector2_0, IntPtr.Zero, (void**)ptr, out exc);
+			var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_Vector2_FlexibleVector2_0, IntPtr.Zero, (void**)ptr, out exc);
 			if (exc != IntPtr.Zero) throw new Il2CppException(exc);
 			// The result comes back boxed. Unboxing points at its two floats (8 bytes), which are
 			// copied into a managed Vector2.
-			return *(Vector2*)(IntPtr)IL2CPP.il2cpp_object_unbox(rentPtr);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
 
 		public static unsafe explicit operator FlexibleVector2(Vector2 value)
@@ -81,9 +81,9 @@ namespace Arbor
 			var ptr = stackalloc IntPtr[1];
 			*ptr = (IntPtr)(&value);
 			IntPtr exc;
-			var rentPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleVector2_Vector2_0, IntPtr.Zero, (void**)ptr, out exc);
+			var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleVector2_Vector2_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return rentPtr == IntPtr.Zero ? null : new FlexibleVector2(rentPtr);
+			return resultPtr == IntPtr.Zero ? null : new FlexibleVector2(resultPtr);
 		}
 
 		static FlexibleVector2()

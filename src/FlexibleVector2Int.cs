@@ -69,11 +69,11 @@ namespace Arbor
 			IntPtr exc;
 			// Zero instance pointer, since the native operator is static. Its result is a boxed
 			// Vector2Int.
-			var rentPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_Vector2Int_FlexibleVector2Int_0, IntPtr.Zero, (void**)ptr, out exc);
+			var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_Vector2Int_FlexibleVector2Int_0, IntPtr.Zero, (void**)ptr, out exc);
 			if (exc != IntPtr.Zero) throw new Il2CppException(exc);
 			// Copies two 32-bit ints (8 bytes), so the managed Vector2Int layout must match the
 			// native one.
-			return *(Vector2Int*)(IntPtr)IL2CPP.il2cpp_object_unbox(rentPtr);
+			return *(Vector2Int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
 
 		public static unsafe explicit operator FlexibleVector2Int(Vector2Int value)
@@ -81,9 +81,9 @@ namespace Arbor
 			var ptr = stackalloc IntPtr[1];
 			*ptr = (IntPtr)(&value);
 			IntPtr exc;
-			var rentPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleVector2Int_Vector2Int_0, IntPtr.Zero, (void**)ptr, out exc);
+			var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleVector2Int_Vector2Int_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return rentPtr == IntPtr.Zero ? null : new FlexibleVector2Int(rentPtr);
+			return resultPtr == IntPtr.Zero ? null : new FlexibleVector2Int(resultPtr);
 		}
 
 		/// <summary>

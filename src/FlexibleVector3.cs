@@ -67,11 +67,11 @@ namespace Arbor
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(flexible);
 			IntPtr exc;
 			// Static native operator, so the instance pointer is zero.
-			var rentPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_Vector3_FlexibleVector3_0, IntPtr.Zero, (void**)ptr, out exc);
+			var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_Vector3_FlexibleVector3_0, IntPtr.Zero, (void**)ptr, out exc);
 			if (exc != IntPtr.Zero) throw new Il2CppException(exc);
 			// Copies three floats (12 bytes) out of the boxed result. The caller gets a copy, so
 			// changing it does not change the field.
-			return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(rentPtr);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
 
 		public static unsafe explicit operator FlexibleVector3(Vector3 value)
@@ -79,9 +79,9 @@ namespace Arbor
 			var ptr = stackalloc IntPtr[1];
 			*ptr = (IntPtr)(&value);
 			IntPtr exc;
-			var rentPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleVector3_Vector3_0, IntPtr.Zero, (void**)ptr, out exc);
+			var resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleVector3_Vector3_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return rentPtr == IntPtr.Zero ? null : new FlexibleVector3(rentPtr);
+			return resultPtr == IntPtr.Zero ? null : new FlexibleVector3(resultPtr);
 		}
 
 		/// <summary>

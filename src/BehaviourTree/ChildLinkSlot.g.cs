@@ -48,9 +48,9 @@ public sealed class ChildLinkSlot : NodeLinkSlot
         var ___args = stackalloc IntPtr[1];
         *___args = (IntPtr)(&branchID);
         var ___exceptionPtr = default(IntPtr);
-        var __0 = IL2CPP.il2cpp_runtime_invoke(ChildLinkSlot.NativeMethodInfoPtr_RemoveBranch_Internal_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(ChildLinkSlot.NativeMethodInfoPtr_RemoveBranch_Internal_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
-        return *(Boolean*) (void*) IL2CPP.il2cpp_object_unbox(__0);
+        return *(Boolean*) (void*) IL2CPP.il2cpp_object_unbox(___result);
     }
     
     static ChildLinkSlot()

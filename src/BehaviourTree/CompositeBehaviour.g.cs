@@ -36,9 +36,9 @@ public class CompositeBehaviour : TreeNodeBehaviour
         {
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exceptionPtr = default(IntPtr);
-            var __0 = IL2CPP.il2cpp_runtime_invoke(CompositeBehaviour.NativeMethodInfoPtr_get_compositeNode_Public_get_CompositeNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exceptionPtr);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(CompositeBehaviour.NativeMethodInfoPtr_get_compositeNode_Public_get_CompositeNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
-            return __0 == IntPtr.Zero ? null! : new Arbor.BehaviourTree.CompositeNode(__0);
+            return ___result == IntPtr.Zero ? null! : new Arbor.BehaviourTree.CompositeNode(___result);
         }
     }
     
@@ -50,9 +50,9 @@ public class CompositeBehaviour : TreeNodeBehaviour
         *___args = IL2CPP.Il2CppObjectBaseToPtr(node);
         *(___args + 1) = IL2CPP.Il2CppObjectBaseToPtr(type);
         var ___exceptionPtr = default(IntPtr);
-        var __0 = IL2CPP.il2cpp_runtime_invoke(CompositeBehaviour.NativeMethodInfoPtr_Create_Internal_Static_CompositeBehaviour_Node_Type_0, IntPtr.Zero, (void**)___args, out ___exceptionPtr);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(CompositeBehaviour.NativeMethodInfoPtr_Create_Internal_Static_CompositeBehaviour_Node_Type_0, IntPtr.Zero, (void**)___args, out ___exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
-        return __0 == IntPtr.Zero ? null! : new Arbor.BehaviourTree.CompositeBehaviour(__0);
+        return ___result == IntPtr.Zero ? null! : new Arbor.BehaviourTree.CompositeBehaviour(___result);
     }
     
     [CallerCount(85)]
@@ -61,9 +61,9 @@ public class CompositeBehaviour : TreeNodeBehaviour
     {
         var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ___exceptionPtr = default(IntPtr);
-        var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBeginIndex_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exceptionPtr);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBeginIndex_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
-        return *(Int32*) (void*) IL2CPP.il2cpp_object_unbox(__0);
+        return *(Int32*) (void*) IL2CPP.il2cpp_object_unbox(___result);
     }
     
     public virtual unsafe Int32 GetNextIndex(Int32 index)
@@ -72,9 +72,9 @@ public class CompositeBehaviour : TreeNodeBehaviour
         var ___args = stackalloc IntPtr[1];
         *___args = (IntPtr)(&index);
         var ___exceptionPtr = default(IntPtr);
-        var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNextIndex_Public_Virtual_New_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetNextIndex_Public_Virtual_New_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
-        return *(Int32*) (void*) IL2CPP.il2cpp_object_unbox(__0);
+        return *(Int32*) (void*) IL2CPP.il2cpp_object_unbox(___result);
     }
     
     [CallerCount(0)]
@@ -85,9 +85,9 @@ public class CompositeBehaviour : TreeNodeBehaviour
         var ___args = stackalloc IntPtr[1];
         *___args = IL2CPP.Il2CppObjectBaseToPtr(node);
         var ___exceptionPtr = default(IntPtr);
-        var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInterruptIndex_Public_Virtual_New_Int32_TreeNodeBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInterruptIndex_Public_Virtual_New_Int32_TreeNodeBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
-        return *(Int32*) (void*) IL2CPP.il2cpp_object_unbox(__0);
+        return *(Int32*) (void*) IL2CPP.il2cpp_object_unbox(___result);
     }
     
     public virtual unsafe Boolean CanExecute(NodeStatus childStatus)
@@ -96,9 +96,9 @@ public class CompositeBehaviour : TreeNodeBehaviour
         var ___args = stackalloc IntPtr[1];
         *___args = (IntPtr)(&childStatus);
         var ___exceptionPtr = default(IntPtr);
-        var __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanExecute_Public_Virtual_New_Boolean_NodeStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanExecute_Public_Virtual_New_Boolean_NodeStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
-        return *(Boolean*) (void*) IL2CPP.il2cpp_object_unbox(__0);
+        return *(Boolean*) (void*) IL2CPP.il2cpp_object_unbox(___result);
     }
     
     [CallerCount(4)]
