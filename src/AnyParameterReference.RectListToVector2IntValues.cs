@@ -22,9 +22,8 @@ public sealed partial class AnyParameterReference : ParameterReference
 			// This runs before val is used, because val has no meaning when the call threw. The
 			// game's exception is raised here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = val;
 			// A zero result becomes null so callers never get a wrapper around no object.
-			return (val == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<UnityEngine.Rect>(value);
+			return (val == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<UnityEngine.Rect>(val);
 		}
 		[CallerCount(0)]
 		[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 571858, XrefRangeEnd = 571860, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -56,8 +55,7 @@ public sealed partial class AnyParameterReference : ParameterReference
 			IntPtr exc;
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(AnyParameterReference.NativeMethodInfoPtr_get_rectTransformValue_Public_get_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = val;
-			return (val == IntPtr.Zero) ? null : new UnityEngine.RectTransform(value);
+			return (val == IntPtr.Zero) ? null : new UnityEngine.RectTransform(val);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 571861, XrefRangeEnd = 571863, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -83,8 +81,7 @@ public sealed partial class AnyParameterReference : ParameterReference
 			IntPtr exc;
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(AnyParameterReference.NativeMethodInfoPtr_get_rigidbodyValue_Public_get_Rigidbody_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = val;
-			return (val == IntPtr.Zero) ? null : new UnityEngine.Rigidbody(value);
+			return (val == IntPtr.Zero) ? null : new UnityEngine.Rigidbody(val);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 571864, XrefRangeEnd = 571866, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -110,8 +107,7 @@ public sealed partial class AnyParameterReference : ParameterReference
 			IntPtr exc;
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(AnyParameterReference.NativeMethodInfoPtr_get_rigidbody2DValue_Public_get_Rigidbody2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = val;
-			return (val == IntPtr.Zero) ? null : new UnityEngine.Rigidbody2D(value);
+			return (val == IntPtr.Zero) ? null : new UnityEngine.Rigidbody2D(val);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 571867, XrefRangeEnd = 571869, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -169,8 +165,7 @@ public sealed partial class AnyParameterReference : ParameterReference
 			IntPtr exc;
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(AnyParameterReference.NativeMethodInfoPtr_get_stringListValue_Public_get_IList_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = val;
-			return (val == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<string>(value);
+			return (val == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<string>(val);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 571875, XrefRangeEnd = 571877, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -196,8 +191,7 @@ public sealed partial class AnyParameterReference : ParameterReference
 			IntPtr exc;
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(AnyParameterReference.NativeMethodInfoPtr_get_transformValue_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = val;
-			return (val == IntPtr.Zero) ? null : new UnityEngine.Transform(value);
+			return (val == IntPtr.Zero) ? null : new UnityEngine.Transform(val);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 571878, XrefRangeEnd = 571880, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -223,8 +217,7 @@ public sealed partial class AnyParameterReference : ParameterReference
 			IntPtr exc;
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(AnyParameterReference.NativeMethodInfoPtr_get_variableValue_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = val;
-			return (val == IntPtr.Zero) ? null : new Il2CppSystem.Object(value);
+			return (val == IntPtr.Zero) ? null : new Il2CppSystem.Object(val);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 571881, XrefRangeEnd = 571883, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -275,8 +268,7 @@ public sealed partial class AnyParameterReference : ParameterReference
 			IntPtr exc;
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(AnyParameterReference.NativeMethodInfoPtr_get_variableListValue_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr value = val;
-			return (val == IntPtr.Zero) ? null : new Il2CppSystem.Object(value);
+			return (val == IntPtr.Zero) ? null : new Il2CppSystem.Object(val);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 571896, XrefRangeEnd = 571898, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -323,8 +315,7 @@ public sealed partial class AnyParameterReference : ParameterReference
 		// Takes no arguments, so the argument array is null.
 		IntPtr val = IL2CPP.il2cpp_runtime_invoke(AnyParameterReference.MethodInfoStoreGeneric_GetVariableList_Public_IList_1_TVariable_0<TVariable>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr value = val;
-		return (val == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<TVariable>(value);
+		return (val == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<TVariable>(val);
 	}
 
 	public unsafe UnityEngine.Vector2 vector2Value

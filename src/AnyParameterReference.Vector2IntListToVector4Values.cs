@@ -30,7 +30,6 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			{
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			}
-			nint ptr2 = ptr;
 			global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector2Int> result2;
 			// A null native list maps to a null managed reference rather than a wrapper around a
 			// zero pointer, so callers must check for null.
@@ -42,7 +41,7 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			{
 				// The wrapper refers to the native list rather than copying it, so later changes
 				// on either side are seen by both.
-				result2 = new global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector2Int>(ptr2);
+				result2 = new global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector2Int>(ptr);
 			}
 			return result2;
 		}
@@ -83,7 +82,6 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			{
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			}
-			nint ptr2 = ptr;
 			global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector2> result2;
 			if (ptr == default(nint))
 			{
@@ -91,7 +89,7 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			}
 			else
 			{
-				result2 = new global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector2>(ptr2);
+				result2 = new global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector2>(ptr);
 			}
 			return result2;
 		}
@@ -200,7 +198,6 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			{
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			}
-			nint ptr2 = ptr;
 			global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector3Int> result2;
 			if (ptr == default(nint))
 			{
@@ -208,7 +205,7 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			}
 			else
 			{
-				result2 = new global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector3Int>(ptr2);
+				result2 = new global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector3Int>(ptr);
 			}
 			return result2;
 		}
@@ -248,7 +245,6 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			{
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			}
-			nint ptr2 = ptr;
 			global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector3> result2;
 			if (ptr == default(nint))
 			{
@@ -256,7 +252,7 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			}
 			else
 			{
-				result2 = new global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector3>(ptr2);
+				result2 = new global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector3>(ptr);
 			}
 			return result2;
 		}
@@ -330,7 +326,6 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			{
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
 			}
-			nint ptr2 = ptr;
 			global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector4> result2;
 			if (ptr == default(nint))
 			{
@@ -338,7 +333,7 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
 			}
 			else
 			{
-				result2 = new global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector4>(ptr2);
+				result2 = new global::Il2CppSystem.Collections.Generic.IList<global::UnityEngine.Vector4>(ptr);
 			}
 			return result2;
 		}

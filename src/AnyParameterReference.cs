@@ -152,14 +152,12 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
             // run before the result is used, because the result has no meaning when an exception
             // was reported.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             Il2CppSystem.Type result;
             // A zero pointer means the native getter returned null. It maps to a managed null
             // instead of a wrapper around nothing.
             if (intPtr != default(IntPtr))
             {
-                IntPtr intPtr3 = intPtr2;
-                result = new Il2CppSystem.Type(intPtr3);
+                result = new Il2CppSystem.Type(intPtr);
             }
             else
             {
@@ -200,12 +198,10 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
             void** param = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             Il2CppSystem.Object result;
             if (intPtr != default(IntPtr))
             {
-                IntPtr intPtr3 = intPtr2;
-                result = new Il2CppSystem.Object(intPtr3);
+                result = new Il2CppSystem.Object(intPtr);
             }
             else
             {
@@ -350,12 +346,10 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
             void** param = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_assetObjectValue_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             UnityEngine.Object result;
             if (intPtr != default(IntPtr))
             {
-                IntPtr intPtr3 = intPtr2;
-                result = new UnityEngine.Object(intPtr3);
+                result = new UnityEngine.Object(intPtr);
             }
             else
             {
@@ -413,12 +407,10 @@ public sealed partial class AnyParameterReference : global::Arbor.ParameterRefer
             void** param = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_assetObjectListValue_Public_get_IList_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             Il2CppSystem.Collections.Generic.IList<UnityEngine.Object> result;
             if (intPtr != default(IntPtr))
             {
-                IntPtr intPtr3 = intPtr2;
-                result = new Il2CppSystem.Collections.Generic.IList<UnityEngine.Object>(intPtr3);
+                result = new Il2CppSystem.Collections.Generic.IList<UnityEngine.Object>(intPtr);
             }
             else
             {

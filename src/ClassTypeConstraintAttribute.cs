@@ -23,7 +23,6 @@ namespace Arbor
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ClassTypeConstraintAttribute.NativeMethodInfoPtr_GetBaseType_Public_Virtual_New_Type_FieldInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 			// Any native exception is rethrown as a managed one before the return value is read.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.Type result;
 			// A zero pointer from the native side becomes null instead of a wrapper around no
 			// object.
@@ -33,7 +32,7 @@ namespace Arbor
 			}
 			else
 			{
-				result = new Il2CppSystem.Type(intPtr3);
+				result = new Il2CppSystem.Type(intPtr2);
 			}
 			return result;
 		}

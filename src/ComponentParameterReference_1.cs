@@ -78,9 +78,8 @@ namespace Arbor
 			// travels in the one-slot argument array; a null source passes a zero pointer.
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr_op_Explicit_Public_Static_ComponentParameterReference_ComponentParameterReference_1_T_0, (nint)0, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint intPtr2 = intPtr;
 			// A zero result maps to null instead of a wrapper around an empty pointer.
-			return (intPtr2 == 0) ? null : new ComponentParameterReference(intPtr2);
+			return (intPtr == 0) ? null : new ComponentParameterReference(intPtr);
 		}
 
 		[CallerCount(87)]

@@ -29,9 +29,8 @@ namespace Arbor
                 // Any native exception must be checked before obj is used, because obj carries no
                 // meaning when the call threw.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
-                nint ptr2 = obj;
                 // A zero native pointer maps to null instead of a wrapper around address zero.
-                return (obj == IntPtr.Zero) ? null : new Parameter(ptr2);
+                return (obj == IntPtr.Zero) ? null : new Parameter(obj);
             }
         }
 
@@ -62,8 +61,7 @@ namespace Arbor
                 IntPtr ptr;
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_slot_Public_get_InputSlotInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
-                nint ptr2 = obj;
-                return (obj == IntPtr.Zero) ? null : new InputSlotInt(ptr2);
+                return (obj == IntPtr.Zero) ? null : new InputSlotInt(obj);
             }
         }
 
@@ -75,8 +73,7 @@ namespace Arbor
             IntPtr ptr;
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValueObject_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            nint ptr2 = obj;
-            return (obj == IntPtr.Zero) ? null : new Il2CppSystem.Object(ptr2);
+            return (obj == IntPtr.Zero) ? null : new Il2CppSystem.Object(obj);
         }
 
         [CallerCount(131)]

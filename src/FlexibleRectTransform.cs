@@ -119,7 +119,6 @@ public sealed class FlexibleRectTransform : FlexibleComponent<RectTransform>
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_RectTransform_FlexibleRectTransform_0,
                 IntPtr.Zero, (void**)param, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr pointer = intPtr;
         RectTransform obj;
         // A zero result becomes null instead of a wrapper around a zero pointer. Callers must
         // handle null.
@@ -127,7 +126,7 @@ public sealed class FlexibleRectTransform : FlexibleComponent<RectTransform>
         {
             // Each call creates a new managed RectTransform wrapper for the returned native
             // object.
-            obj = new RectTransform(pointer);
+            obj = new RectTransform(intPtr);
         }
         else
         {
@@ -152,14 +151,13 @@ public sealed class FlexibleRectTransform : FlexibleComponent<RectTransform>
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_FlexibleRectTransform_RectTransform_0,
                 IntPtr.Zero, (void**)param, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr pointer = intPtr;
         FlexibleRectTransform obj;
         // A zero result maps to null, in the same way as the opposite conversion.
         if (!(intPtr == IntPtr.Zero))
         {
             // The native object comes from the operator, so only the pointer-binding constructor
             // is used. No native constructor runs again.
-            obj = new FlexibleRectTransform(pointer);
+            obj = new FlexibleRectTransform(intPtr);
         }
         else
         {

@@ -65,7 +65,6 @@ public class ISubGraphBehaviour : Il2CppObjectBase
                 NativeMethodInfoPtr_GetSubGraph_Public_Abstract_Virtual_New_NodeGraph_0),
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint ptr3 = ptr1;
         NodeGraph result;
         // A zero pointer means there is no sub graph. It becomes null instead of a wrapper around
         // no native object.
@@ -77,7 +76,7 @@ public class ISubGraphBehaviour : Il2CppObjectBase
         {
             // A new wrapper is made on every call, so repeated calls give distinct managed objects
             // for the same native graph.
-            result = new NodeGraph(ptr3);
+            result = new NodeGraph(ptr1);
         }
         return result;
     }

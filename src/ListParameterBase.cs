@@ -46,7 +46,6 @@ public class ListParameterBase<T> : ListParameterBaseInternal<T>
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_listInstance_Protected_Virtual_Final_get_List_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// Rethrows any native exception as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = obj;
 			Il2CppSystem.Collections.Generic.List<T> result;
 			if (obj == IntPtr.Zero)
 			{
@@ -54,7 +53,7 @@ public class ListParameterBase<T> : ListParameterBaseInternal<T>
 			}
 			else
 			{
-				result = new Il2CppSystem.Collections.Generic.List<T>(intPtr2);
+				result = new Il2CppSystem.Collections.Generic.List<T>(obj);
 			}
 			return result;
 		}

@@ -93,7 +93,6 @@ public partial class NodeGraph : MonoBehaviour
 			IntPtr exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NodeGraph.NativeMethodInfoPtr_get_comments_Public_get_Il2CppReferenceArray_1_CommentNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr pointer = intPtr;
 			Il2CppReferenceArray<CommentNode> result;
 			// A zero pointer means the native getter returned null; wrapping it would give a proxy
 			// around nothing, so null is returned instead.
@@ -105,7 +104,7 @@ public partial class NodeGraph : MonoBehaviour
 			{
 				// The wrapper is built around the native array pointer, so reads and writes go to
 				// the native array and are not a separate copy.
-				Il2CppReferenceArray<CommentNode> il2CppReferenceArray = new Il2CppReferenceArray<CommentNode>(pointer);
+				Il2CppReferenceArray<CommentNode> il2CppReferenceArray = new Il2CppReferenceArray<CommentNode>(intPtr);
 				result = il2CppReferenceArray;
 			}
 			return result;
@@ -123,7 +122,6 @@ public partial class NodeGraph : MonoBehaviour
 		IntPtr exception;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NodeGraph.NativeMethodInfoPtr_CreateComment_Public_CommentNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr pointer = intPtr;
 		CommentNode result;
 		// A zero pointer from creation is passed through as null, so callers must handle a failed
 		// or refused creation themselves.
@@ -135,7 +133,7 @@ public partial class NodeGraph : MonoBehaviour
 		{
 			// Each call builds a new managed wrapper; two wrappers for the same native comment are
 			// different managed objects.
-			CommentNode commentNode = new CommentNode(pointer);
+			CommentNode commentNode = new CommentNode(intPtr);
 			result = commentNode;
 		}
 		return result;
@@ -187,7 +185,6 @@ public partial class NodeGraph : MonoBehaviour
 		IntPtr exception;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NodeGraph.NativeMethodInfoPtr_CreateGroup_Public_GroupNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr pointer = intPtr;
 		GroupNode result;
 		// As with comments, a zero pointer is returned as null rather than wrapped.
 		if (intPtr == IntPtr.Zero)
@@ -196,7 +193,7 @@ public partial class NodeGraph : MonoBehaviour
 		}
 		else
 		{
-			GroupNode groupNode = new GroupNode(pointer);
+			GroupNode groupNode = new GroupNode(intPtr);
 			result = groupNode;
 		}
 		return result;
@@ -231,7 +228,6 @@ public partial class NodeGraph : MonoBehaviour
 			IntPtr exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NodeGraph.NativeMethodInfoPtr_get_dataBranchRerouteNodes_Public_get_DataBranchRerouteNodeList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr pointer = intPtr;
 			DataBranchRerouteNodeList result;
 			// The list can be null when the native field is unset, so callers need a null check
 			// before iterating.
@@ -241,7 +237,7 @@ public partial class NodeGraph : MonoBehaviour
 			}
 			else
 			{
-				DataBranchRerouteNodeList dataBranchRerouteNodeList = new DataBranchRerouteNodeList(pointer);
+				DataBranchRerouteNodeList dataBranchRerouteNodeList = new DataBranchRerouteNodeList(intPtr);
 				result = dataBranchRerouteNodeList;
 			}
 			return result;
@@ -263,7 +259,6 @@ public partial class NodeGraph : MonoBehaviour
 			// but call different native getters, so they return different lists.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NodeGraph.NativeMethodInfoPtr_get_calculatorBranchRerouteNodes_Public_get_DataBranchRerouteNodeList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr pointer = intPtr;
 			DataBranchRerouteNodeList result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -271,7 +266,7 @@ public partial class NodeGraph : MonoBehaviour
 			}
 			else
 			{
-				DataBranchRerouteNodeList dataBranchRerouteNodeList = new DataBranchRerouteNodeList(pointer);
+				DataBranchRerouteNodeList dataBranchRerouteNodeList = new DataBranchRerouteNodeList(intPtr);
 				result = dataBranchRerouteNodeList;
 			}
 			return result;

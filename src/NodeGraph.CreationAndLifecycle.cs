@@ -210,13 +210,12 @@ public partial class NodeGraph : MonoBehaviour
 		// here, so a null object or type reaches native code as a zero pointer.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_NodeGraph_GameObject_Type_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		NodeGraph result;
 		// A zero result means the native side made no graph; this returns null instead of wrapping
 		// a zero pointer, so callers must check for null.
 		if (!(intPtr == IntPtr.Zero))
 		{
-			result = new NodeGraph(intPtr2);
+			result = new NodeGraph(intPtr);
 		}
 		else
 		{

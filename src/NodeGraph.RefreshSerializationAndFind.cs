@@ -162,13 +162,12 @@ public partial class NodeGraph : MonoBehaviour
         // Static native methods take IntPtr.Zero as the instance.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGraphInternal_Private_Static_NodeGraph_IList_1_NodeGraph_Type_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = intPtr;
         object result;
         // A zero result means no graph matched. It is returned as null rather than as a wrapper
         // around a zero pointer, which would fail on first use.
         if (intPtr != 0)
         {
-            result = new NodeGraph(intPtr2);
+            result = new NodeGraph(intPtr);
         }
         else
         {
@@ -190,11 +189,10 @@ public partial class NodeGraph : MonoBehaviour
         *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindGraph_Public_Static_NodeGraph_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = intPtr;
         object result;
         if (intPtr != 0)
         {
-            result = new NodeGraph(intPtr2);
+            result = new NodeGraph(intPtr);
         }
         else
         {
@@ -218,11 +216,10 @@ public partial class NodeGraph : MonoBehaviour
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindGraph_Public_Static_NodeGraph_String_Type_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = intPtr;
         object result;
         if (intPtr != 0)
         {
-            result = new NodeGraph(intPtr2);
+            result = new NodeGraph(intPtr);
         }
         else
         {
@@ -262,11 +259,10 @@ public partial class NodeGraph : MonoBehaviour
         *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindGraphs_Public_Static_Il2CppReferenceArray_1_NodeGraph_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = intPtr;
         object result;
         if (intPtr != 0)
         {
-            result = new Il2CppReferenceArray<NodeGraph>(intPtr2);
+            result = new Il2CppReferenceArray<NodeGraph>(intPtr);
         }
         else
         {
@@ -289,11 +285,10 @@ public partial class NodeGraph : MonoBehaviour
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindGraphs_Public_Static_Il2CppReferenceArray_1_NodeGraph_String_Type_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = intPtr;
         object result;
         if (intPtr != 0)
         {
-            result = new Il2CppReferenceArray<NodeGraph>(intPtr2);
+            result = new Il2CppReferenceArray<NodeGraph>(intPtr);
         }
         else
         {
@@ -333,11 +328,10 @@ public partial class NodeGraph : MonoBehaviour
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindGraph_Public_Static_NodeGraph_GameObject_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = intPtr;
         object result;
         if (intPtr != 0)
         {
-            result = new NodeGraph(intPtr2);
+            result = new NodeGraph(intPtr);
         }
         else
         {
@@ -362,11 +356,10 @@ public partial class NodeGraph : MonoBehaviour
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(type);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindGraph_Public_Static_NodeGraph_GameObject_String_Type_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = intPtr;
         object result;
         if (intPtr != 0)
         {
-            result = new NodeGraph(intPtr2);
+            result = new NodeGraph(intPtr);
         }
         else
         {
@@ -405,11 +398,10 @@ public partial class NodeGraph : MonoBehaviour
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindGraphs_Public_Static_Il2CppReferenceArray_1_NodeGraph_GameObject_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = intPtr;
         object result;
         if (intPtr != 0)
         {
-            result = new Il2CppReferenceArray<NodeGraph>(intPtr2);
+            result = new Il2CppReferenceArray<NodeGraph>(intPtr);
         }
         else
         {
@@ -433,11 +425,10 @@ public partial class NodeGraph : MonoBehaviour
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(type);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindGraphs_Public_Static_Il2CppReferenceArray_1_NodeGraph_GameObject_String_Type_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = intPtr;
         object result;
         if (intPtr != 0)
         {
-            result = new Il2CppReferenceArray<NodeGraph>(intPtr2);
+            result = new Il2CppReferenceArray<NodeGraph>(intPtr);
         }
         else
         {

@@ -133,10 +133,9 @@ namespace Arbor
             *intPtrPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(behaviour);
             IntPtr intPtr1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.NativeMethodInfoPtr_FindNodeContainsBehaviour_Public_Node_NodeBehaviour_0, ptr, (void**)intPtrPtr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr2 = intPtr1;
             // Wrap only non-zero pointers, so callers test for null instead of getting a wrapper
             // around nothing.
-            Node node = (intPtr1 == (IntPtr)0 ? null : new Node(intPtr2));
+            Node node = (intPtr1 == (IntPtr)0 ? null : new Node(intPtr1));
             return node;
         }
 
@@ -214,10 +213,9 @@ namespace Arbor
                 IntPtr intPtr;
                 IntPtr intPtr1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.NativeMethodInfoPtr_get_calculatorBranchies_Public_get_Il2CppReferenceArray_1_DataBranch_0, ptr, null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr2 = intPtr1;
                 // A zero pointer yields null rather than an empty array, so callers must check for
                 // null.
-                Il2CppReferenceArray<DataBranch> dataBranches = (intPtr1 == (IntPtr)0 ? null : new Il2CppReferenceArray<DataBranch>(intPtr2));
+                Il2CppReferenceArray<DataBranch> dataBranches = (intPtr1 == (IntPtr)0 ? null : new Il2CppReferenceArray<DataBranch>(intPtr1));
                 return dataBranches;
             }
         }

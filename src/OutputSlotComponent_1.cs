@@ -23,9 +23,8 @@ public class OutputSlotComponent<T> : OutputSlot<T> where T : Component
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutputSlotComponent<T>.NativeMethodInfoPtr_op_Explicit_Public_Static_OutputSlotComponent_OutputSlotComponent_1_T_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Rethrows any native exception as a managed one before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		// A zero native result maps to null instead of a wrapper around a null pointer.
-		return ((intPtr3 != IntPtr.Zero) ? new OutputSlotComponent(intPtr3) : null);
+		return ((intPtr2 != IntPtr.Zero) ? new OutputSlotComponent(intPtr2) : null);
 	}
 
 	[CachedScanResults(RefRangeStart = 553026, RefRangeEnd = 553032, XrefRangeStart = 553024, XrefRangeEnd = 553026, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -21,9 +21,8 @@ namespace Arbor
 		{
 			get
 			{
-				IntPtr Il2CppPointer_ = default(IntPtr);
-				IL2CPP.il2cpp_field_static_get_value(ParameterUtility.NativeFieldInfoPtr__Attributes, (void*)(&Il2CppPointer_));
-				IntPtr intPtr = Il2CppPointer_;
+				IntPtr intPtr = default(IntPtr);
+				IL2CPP.il2cpp_field_static_get_value(ParameterUtility.NativeFieldInfoPtr__Attributes, (void*)(&intPtr));
 				Dictionary<Parameter.Type, ParameterTypeFieldAttribute> result;
 				// A zero pointer means the native field holds no dictionary, so null is returned
 				// rather than a wrapper around nothing.

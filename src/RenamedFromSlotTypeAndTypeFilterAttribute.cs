@@ -133,10 +133,9 @@ public sealed class SlotTypeAttribute : Il2CppSystem.Attribute
 			void* intPtr = default(void*);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_connectableType_Public_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
-			IntPtr intPtr2 = ptr;
 			// A zero pointer from the native getter maps to null rather than a wrapper around an
 			// empty handle.
-			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr2);
+			return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Type(ptr);
 		}
 		[CallerCount(26)]
 		[CachedScanResults(RefRangeStart = 23387, RefRangeEnd = 23413, XrefRangeStart = 23387, XrefRangeEnd = 23413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -42,9 +42,8 @@ public class Variable<T> : global::Arbor.VariableBase
             // A managed exception raised by the native call is rethrown here, so no result is read
             // after a failure.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_);
-            var __result1 = __result;
             // A null native Type comes back as null, not as a wrapper around a zero pointer.
-            return __result == default ? default : new global::Il2CppSystem.Type(__result1);
+            return __result == default ? default : new global::Il2CppSystem.Type(__result);
         }
     }
 
@@ -61,8 +60,7 @@ public class Variable<T> : global::Arbor.VariableBase
             void** __args = stackalloc void*[0];
             var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valueObject_Public_Virtual_Final_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_);
-            var __result1 = __result;
-            return __result == default ? default : new global::Il2CppSystem.Object(__result1);
+            return __result == default ? default : new global::Il2CppSystem.Object(__result);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 572751, XrefRangeEnd = 572759, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -29,11 +29,10 @@ public sealed class ObjectPoolSingleton : ComponentSingleton<ObjectPoolSingleton
 			// The static value is copied into a local pointer; a zero result gives null instead of
 			// a wrapper around nothing.
 			IL2CPP.il2cpp_field_static_get_value(ObjectPoolSingleton.NativeFieldInfoPtr_onUpdateLifeTime, &intPtr);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Action obj;
-			if (!(intPtr2 == IntPtr.Zero))
+			if (!(intPtr == IntPtr.Zero))
 			{
-				obj = new Il2CppSystem.Action(intPtr2);
+				obj = new Il2CppSystem.Action(intPtr);
 			}
 			else
 			{
@@ -264,13 +263,12 @@ public sealed class ObjectPoolSingleton : ComponentSingleton<ObjectPoolSingleton
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ObjectPoolSingleton._Load_d__18.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object obj;
 				// A zero current value maps to null rather than to a wrapper around a zero
 				// pointer.
 				if (!(intPtr == IntPtr.Zero))
 				{
-					obj = new Il2CppSystem.Object(intPtr2);
+					obj = new Il2CppSystem.Object(intPtr);
 				}
 				else
 				{
@@ -300,11 +298,10 @@ public sealed class ObjectPoolSingleton : ComponentSingleton<ObjectPoolSingleton
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ObjectPoolSingleton._Load_d__18.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object obj;
 				if (!(intPtr == IntPtr.Zero))
 				{
-					obj = new Il2CppSystem.Object(intPtr2);
+					obj = new Il2CppSystem.Object(intPtr);
 				}
 				else
 				{
@@ -546,11 +543,10 @@ public sealed class ObjectPoolSingleton : ComponentSingleton<ObjectPoolSingleton
 		void** param = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(original) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ObjectPoolSingleton.NativeMethodInfoPtr_GetPool_Public_PoolQueue_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		PoolQueue obj;
 		if (!(intPtr == IntPtr.Zero))
 		{
-			obj = new PoolQueue(intPtr2);
+			obj = new PoolQueue(intPtr);
 		}
 		else
 		{
@@ -609,11 +605,10 @@ public sealed class ObjectPoolSingleton : ComponentSingleton<ObjectPoolSingleton
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ObjectPoolSingleton.NativeMethodInfoPtr_Load_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator obj;
 		if (!(intPtr == IntPtr.Zero))
 		{
-			obj = new Il2CppSystem.Collections.IEnumerator(intPtr2);
+			obj = new Il2CppSystem.Collections.IEnumerator(intPtr);
 		}
 		else
 		{

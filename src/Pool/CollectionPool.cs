@@ -36,30 +36,30 @@ public class CollectionPool<TCollection, TItem> : Il2CppSystem.Object where TCol
     [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe __c()
       : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c>.NativeClassPtr)) {
-      nint produce;
+      nint exc;
       nint* local2 = null;
-      nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local2, out produce);
-      Il2CppException.RaiseExceptionIfNecessary(produce);
+      nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local2, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public unsafe TCollection __cctor_b__5_0() {
       _ = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      nint produce;
+      nint exc;
       nint* local3 = null;
       // Invoked on this instance; the result is a reference with header, converted to TCollection.
-      nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c.NativeMethodInfoPtr___cctor_b__5_0_Internal_TCollection_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local3, out produce);
-      Il2CppException.RaiseExceptionIfNecessary(produce);
+      nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c.NativeMethodInfoPtr___cctor_b__5_0_Internal_TCollection_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local3, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
       return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TCollection>(num, isFieldPointer_: false, includesHeader: true);
     }
 
     public unsafe void __cctor_b__5_1(TCollection l) {
       _ = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      nint produce;
+      nint exc;
       nint* local3 = stackalloc nint[1];
       *local3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((object)l as Il2CppObjectBase);
-      nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c.NativeMethodInfoPtr___cctor_b__5_1_Internal_Void_TCollection_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local3, out produce);
-      Il2CppException.RaiseExceptionIfNecessary(produce);
+      nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c.NativeMethodInfoPtr___cctor_b__5_1_Internal_Void_TCollection_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local3, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static __c()
@@ -87,12 +87,11 @@ public class CollectionPool<TCollection, TItem> : Il2CppSystem.Object where TCol
 
     public static unsafe global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c __9 {
       get {
-        nint produce;
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c.NativeFieldInfoPtr___9, (void*)(&produce));
-        nint num = produce;
+        nint fieldValue;
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c.NativeFieldInfoPtr___9, (void*)(&fieldValue));
         // A zero field value means the static instance is unset and is returned as null instead of
         // a wrapper.
-        return (produce != 0) ? new global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c(num) : null;
+        return (fieldValue != 0) ? new global::Arbor.Pool.CollectionPool<TCollection, TItem>.__c(fieldValue) : null;
       }
       set {
         // Writes the native pointer of value into the static field; a null value stores 0.
@@ -107,12 +106,11 @@ public class CollectionPool<TCollection, TItem> : Il2CppSystem.Object where TCol
   /// </summary>
   public static unsafe global::Arbor.Pool.ObjectPool<TCollection> s_Pool {
     get {
-      nint produce;
-      global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeFieldInfoPtr_s_Pool, (void*)(&produce));
-      nint num = produce;
+      nint fieldValue;
+      global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeFieldInfoPtr_s_Pool, (void*)(&fieldValue));
       // Zero is reported as null; otherwise a fresh ObjectPool wrapper is created over the native
       // pool.
-      return (produce != 0) ? new global::Arbor.Pool.ObjectPool<TCollection>(num) : null;
+      return (fieldValue != 0) ? new global::Arbor.Pool.ObjectPool<TCollection>(fieldValue) : null;
     }
     set {
       global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeFieldInfoPtr_s_Pool, (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -122,43 +120,43 @@ public class CollectionPool<TCollection, TItem> : Il2CppSystem.Object where TCol
   [CallerCount(45)]
   [CachedScanResults(RefRangeStart = 162836, RefRangeEnd = 162881, XrefRangeStart = 162836, XrefRangeEnd = 162881, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public static unsafe TCollection Get() {
-    nint produce;
+    nint exc;
     nint* local12 = null;
     // Static call with no target and no arguments.
-    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeMethodInfoPtr_Get_Public_Static_TCollection_0, 0, (void**)local12, out produce);
-    Il2CppException.RaiseExceptionIfNecessary(produce);
+    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeMethodInfoPtr_Get_Public_Static_TCollection_0, 0, (void**)local12, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
     // Result pointer includes the object header and is converted as a reference to TCollection.
     return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TCollection>(num, isFieldPointer_: false, includesHeader: true);
   }
 
   public static unsafe global::Arbor.Pool.PooledObject<TCollection> Get(out TCollection value) {
-    nint produce;
+    nint exc;
     nint obj = 0;
     nint* local12 = stackalloc nint[1];
     // The out argument is the address of a slot that the native method fills with an object pointer.
     *local12 = (nint)(&obj);
-    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeMethodInfoPtr_Get_Public_Static_PooledObject_1_TCollection_byref_TCollection_0, 0, (void**)local12, out produce);
-    Il2CppException.RaiseExceptionIfNecessary(produce);
+    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeMethodInfoPtr_Get_Public_Static_PooledObject_1_TCollection_byref_TCollection_0, 0, (void**)local12, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
     value = global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TCollection>(obj, isFieldPointer_: false, includesHeader: true);
     return new global::Arbor.Pool.PooledObject<TCollection>(num);
   }
 
   public static unsafe void Release(TCollection toRelease) {
-    nint produce;
+    nint exc;
     nint* local12 = stackalloc nint[1];
     *local12 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((object)toRelease as Il2CppObjectBase);
-    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeMethodInfoPtr_Release_Public_Static_Void_TCollection_0, 0, (void**)local12, out produce);
-    Il2CppException.RaiseExceptionIfNecessary(produce);
+    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeMethodInfoPtr_Release_Public_Static_Void_TCollection_0, 0, (void**)local12, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   [CallerCount(1864)]
   [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe CollectionPool()
     : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Arbor.Pool.CollectionPool<TCollection, TItem>>.NativeClassPtr)) {
-    nint produce;
+    nint exc;
     nint* local2 = null;
-    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local2, out produce);
-    Il2CppException.RaiseExceptionIfNecessary(produce);
+    nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.CollectionPool<TCollection, TItem>.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)local2, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   static CollectionPool() {

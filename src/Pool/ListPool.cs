@@ -30,10 +30,9 @@ public class ListPool<T> : Il2CppSystem.Object {
     // Static call: target is 0 and the argument array is null because Get takes no parameters.
     nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Arbor.Pool.ListPool<T>.NativeMethodInfoPtr_Get_Public_Static_List_1_T_0, 0, (void**)local12, out produce);
     Il2CppException.RaiseExceptionIfNecessary(produce);
-    nint ptr = num;
     // A zero pointer becomes null; any other value is wrapped in a new managed List<T> around the
     // same native object.
-    return (num != 0) ? new global::Il2CppSystem.Collections.Generic.List<T>(ptr) : null;
+    return (num != 0) ? new global::Il2CppSystem.Collections.Generic.List<T>(num) : null;
   }
 
   public static unsafe global::Arbor.Pool.PooledObject<global::Il2CppSystem.Collections.Generic.List<T>> Get(out global::Il2CppSystem.Collections.Generic.List<T> value) {

@@ -62,7 +62,6 @@ namespace Arbor.Events.Legacy
 			// Native exceptions are rethrown before the result is read.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSlotParameter.NativeMethodInfoPtr_GetSlot_Public_InputSlotTypable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			InputSlotTypable result;
 			// A null native result maps to null; otherwise a new wrapper is made per call.
 			if (intPtr2 == IntPtr.Zero)
@@ -71,7 +70,7 @@ namespace Arbor.Events.Legacy
 			}
 			else
 			{
-				result = new InputSlotTypable(intPtr3);
+				result = new InputSlotTypable(intPtr2);
 			}
 			return result;
 		}
