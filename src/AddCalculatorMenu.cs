@@ -12,10 +12,10 @@ namespace Arbor
 			[CachedScanResults(RefRangeStart = 23339, RefRangeEnd = 23386, XrefRangeStart = 23339, XrefRangeEnd = 23386, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
 				// The getter is invoked as found on this class, with no virtual lookup.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(AddCalculatorMenu.NativeMethodInfoPtr_get_menuName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(AddCalculatorMenu.NativeMethodInfoPtr_get_menuName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -30,7 +30,7 @@ namespace Arbor
 			// in a one-slot stack buffer.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(menuName);
-			IL2CPP.il2cpp_runtime_invoke(AddCalculatorMenu.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(AddCalculatorMenu.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -54,12 +54,12 @@ namespace Arbor
 			{
 				// Reads the backing field at its runtime offset from the object start, not through
 				// the menuName getter.
-				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AddCalculatorMenu.NativeFieldInfoPtr__MenuName));
+				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AddCalculatorMenu.NativeFieldInfoPtr__MenuName));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
 			}
 			set
 			{
-				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the GC write barrier so the collector sees the new string
 				// reference; a raw pointer write would bypass it.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(AddCalculatorMenu.NativeFieldInfoPtr__MenuName)), IL2CPP.ManagedStringToIl2Cpp(value));

@@ -28,9 +28,9 @@ namespace Arbor
 			{
 				// This first call only serves to throw if the managed wrapper has no native object
 				// behind it; its result is discarded.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr_get_value_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr_get_value_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The returned pointer is converted into a T wrapper; a zero pointer comes back as
 				// null rather than an exception.
@@ -38,11 +38,11 @@ namespace Arbor
 			}
 			set
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				nint* ptr = stackalloc nint[1];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-				IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr_set_value_Public_set_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+				IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr_set_value_Public_set_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -50,20 +50,20 @@ namespace Arbor
 		[CallerCount(0)]
 		public unsafe virtual T Arbor_ValueFlow_IValueGetter_T__GetValue()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_T__GetValue_Private_Virtual_Final_New_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_T__GetValue_Private_Virtual_Final_New_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 		}
 
 		public unsafe virtual void Arbor_ValueFlow_IValueSetter_T__SetValue(T value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* ptr = stackalloc nint[1];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_T__SetValue_Private_Virtual_Final_New_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_T__SetValue_Private_Virtual_Final_New_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -88,7 +88,7 @@ namespace Arbor
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ComponentParameterReference<T>>.NativeClassPtr))
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(ComponentParameterReference<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// A native constructor exception is rethrown here, leaving the managed wrapper
 			// unusable.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

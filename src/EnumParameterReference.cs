@@ -33,7 +33,7 @@ namespace Arbor
                 // Called only for its check that this wrapper still refers to a native object. The
                 // result is discarded, and the invoke below reads Pointer again.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_Enum_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_Enum_0, Pointer, null, out var exc);
                 // A native exception comes back as a pointer rather than unwinding. It is rethrown
                 // here so callers never receive a result from a failed call.
                 if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
@@ -51,7 +51,7 @@ namespace Arbor
                 void** args = stackalloc void*[1];
                 // value must not be null, because its native pointer is taken before the call.
                 args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_Enum_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_value_Public_set_Void_Enum_0, Pointer, (void**)args, out var exc);
                 if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
             }
         }
@@ -63,7 +63,7 @@ namespace Arbor
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_intValue_Public_get_Int32_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_intValue_Public_get_Int32_0, Pointer, null, out var exc);
                 if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
                 // The invoke hands back the int as a boxed native object. Unboxing gives the
                 // address of its 4-byte payload, which is read directly.
@@ -74,7 +74,7 @@ namespace Arbor
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** args = stackalloc void*[1];
                 args[0] = &value;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_intValue_Public_set_Void_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_intValue_Public_set_Void_Int32_0, Pointer, (void**)args, out var exc);
                 if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
             }
         }
@@ -84,7 +84,7 @@ namespace Arbor
         public unsafe Il2CppSystem.Enum Arbor_ValueFlow_IValueGetter_System_Enum__GetValue()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_System_Enum__GetValue_Private_Virtual_Final_New_Enum_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_System_Enum__GetValue_Private_Virtual_Final_New_Enum_0, Pointer, null, out var exc);
             if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
             return ret != global::System.IntPtr.Zero ? new Il2CppSystem.Enum(ret) : null;
         }
@@ -96,7 +96,7 @@ namespace Arbor
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = stackalloc void*[1];
             args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_System_Enum__SetValue_Private_Virtual_Final_New_Void_Enum_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_System_Enum__SetValue_Private_Virtual_Final_New_Void_Enum_0, Pointer, (void**)args, out var exc);
             if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -105,7 +105,7 @@ namespace Arbor
         public unsafe int Arbor_ValueFlow_IValueGetter_System_Int32__GetValue()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_System_Int32__GetValue_Private_Virtual_Final_New_Int32_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueGetter_System_Int32__GetValue_Private_Virtual_Final_New_Int32_0, Pointer, null, out var exc);
             if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
             return *(int*) IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -115,7 +115,7 @@ namespace Arbor
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** args = stackalloc void*[1];
             args[0] = &value;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_System_Int32__SetValue_Private_Virtual_Final_New_Void_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arbor_ValueFlow_IValueSetter_System_Int32__SetValue_Private_Virtual_Final_New_Void_Int32_0, Pointer, (void**)args, out var exc);
             if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -123,7 +123,7 @@ namespace Arbor
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 571600, RefRangeEnd = 571687, XrefRangeStart = 571600, XrefRangeEnd = 571687, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe EnumParameterReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Arbor.EnumParameterReference>.NativeClassPtr))
         {
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, out var exc);
             if (exc != global::System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
 

@@ -121,12 +121,12 @@ public sealed class FlexibleLong : FlexiblePrimitiveBase
 			// Native field address = object pointer + field offset looked up at run time. For
 			// example, an offset of 16 puts _Value at Pointer + 16. A long holds no reference, so
 			// the setter writes it directly with no barrier.
-			IntPtr num = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value));
+			IntPtr num = (IntPtr)((byte*)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value));
 			return *(long*)num;
 		}
 		set
 		{
-			IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr ptr = Pointer;
 			*(long*)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value)) = value;
 		}
 	}
@@ -135,13 +135,13 @@ public sealed class FlexibleLong : FlexiblePrimitiveBase
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Parameter));
+			IntPtr num = (IntPtr)((byte*)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Parameter));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
 			return (intPtr == IntPtr.Zero) ? null : new LongParameterReference(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = Pointer;
 			// Reference fields must be stored through the GC write barrier so the native collector
 			// sees the new reference; a plain pointer write would bypass it.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Parameter)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -155,12 +155,12 @@ public sealed class FlexibleLong : FlexiblePrimitiveBase
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinRange));
+			IntPtr num = (IntPtr)((byte*)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinRange));
 			return *(long*)num;
 		}
 		set
 		{
-			IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr ptr = Pointer;
 			*(long*)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinRange)) = value;
 		}
 	}
@@ -169,12 +169,12 @@ public sealed class FlexibleLong : FlexiblePrimitiveBase
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxRange));
+			IntPtr num = (IntPtr)((byte*)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxRange));
 			return *(long*)num;
 		}
 		set
 		{
-			IntPtr ptr = ((Il2CppObjectBase)this).Pointer;
+			IntPtr ptr = Pointer;
 			*(long*)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxRange)) = value;
 		}
 	}
@@ -183,13 +183,13 @@ public sealed class FlexibleLong : FlexiblePrimitiveBase
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Slot));
+			IntPtr num = (IntPtr)((byte*)(void*)Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Slot));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
 			return (intPtr == IntPtr.Zero) ? null : new InputSlotLong(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Slot)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}

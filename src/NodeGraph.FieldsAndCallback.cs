@@ -9,11 +9,11 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 			// The field offset is read from the runtime on every access and is not cached. A
 			// disposed or null wrapper throws in Il2CppObjectBaseToPtrNotNull before any memory is
 			// touched.
-			return *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__IsValidateDelay));
+			return *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__IsValidateDelay));
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__IsValidateDelay)) = value;
+			*(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__IsValidateDelay)) = value;
 		}
 	}
 
@@ -23,11 +23,11 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 		{
 			// The getter converts the native string to a new managed string on each read. A zero
 			// pointer in the field is returned as null by the conversion.
-			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__OldGraphName)));
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__OldGraphName)));
 		}
 		set
 		{
-			System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the IL2CPP write barrier instead of a raw pointer write, so
 			// the collector sees the new string reference. A plain store could let the string be
 			// collected while the field still points at it.
@@ -39,11 +39,11 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__IsDelayRefresh));
+			return *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__IsDelayRefresh));
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__IsDelayRefresh)) = value;
+			*(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__IsDelayRefresh)) = value;
 		}
 	}
 
@@ -51,11 +51,11 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__isDeserialized_k__BackingField));
+			return *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__isDeserialized_k__BackingField));
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__isDeserialized_k__BackingField)) = value;
+			*(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr__isDeserialized_k__BackingField)) = value;
 		}
 	}
 
@@ -63,7 +63,7 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			System.IntPtr intPtr = *(System.IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr_onAfterDeserialize));
+			System.IntPtr intPtr = *(System.IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr_onAfterDeserialize));
 			// A zero field means no delegate is assigned, so the getter returns null rather than a
 			// wrapper around a null pointer. Each non-null read returns a new wrapper over the
 			// same native delegate.
@@ -71,7 +71,7 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 		}
 		set
 		{
-			System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier is required for reference fields. Il2CppObjectBaseToPtr, unlike
 			// the NotNull variant, accepts null, so assigning null clears the callback and stores
 			// a zero pointer.
@@ -83,14 +83,14 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			System.IntPtr intPtr = *(System.IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr_destroyCallback));
+			System.IntPtr intPtr = *(System.IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr_destroyCallback));
 			// As with the other delegate fields, zero maps to null. A non-zero value is wrapped
 			// without any type check, so the field must hold a NodeGraphCallback.
 			return (intPtr == System.IntPtr.Zero) ? null : new NodeGraph.NodeGraphCallback(intPtr);
 		}
 		set
 		{
-			System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(nint)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr_destroyCallback)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 		}
 	}
@@ -99,12 +99,12 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			System.IntPtr intPtr = *(System.IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr_stateChangedCallback));
+			System.IntPtr intPtr = *(System.IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr_stateChangedCallback));
 			return (intPtr == System.IntPtr.Zero) ? null : new NodeGraph.NodeGraphCallback(intPtr);
 		}
 		set
 		{
-			System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(nint)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr_stateChangedCallback)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 		}
 	}
@@ -113,11 +113,11 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr_disableCallbackGraphTree));
+			return *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr_disableCallbackGraphTree));
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr_disableCallbackGraphTree)) = value;
+			*(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.NativeFieldInfoPtr_disableCallbackGraphTree)) = value;
 		}
 	}
 
@@ -160,13 +160,13 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 		{
 			// The receiver is checked for null first, so a disposed wrapper fails here instead of
 			// inside the runtime call.
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr intPtr = default(System.IntPtr);
 			// The single argument slot holds the graph pointer. A null graph is passed through as
 			// zero.
 			System.IntPtr* ptr = stackalloc System.IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)nodeGraph);
-			_ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.NodeGraphCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_NodeGraph_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			_ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.NodeGraphCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_NodeGraph_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// A managed exception thrown by the native method is surfaced here. Without this line
 			// it would be silently dropped.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -176,7 +176,7 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, RefRangeStart = 2931, RefRangeEnd = 2932, XrefRangeStart = 2931, XrefRangeEnd = 2932, MetadataInitFlagRva = 0L)]
 		public unsafe Il2CppSystem.IAsyncResult BeginInvoke(NodeGraph nodeGraph, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
 		{
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr intPtr = default(System.IntPtr);
 			// The three argument slots must follow the native signature order: graph, then
 			// callback, then state object.
@@ -184,7 +184,7 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 			*(System.IntPtr*)((byte*)ptr + (nint)0 * (nint)sizeof(System.IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)nodeGraph);
 			*(System.IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(System.IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)callback);
 			*(System.IntPtr*)((byte*)ptr + (nint)2 * (nint)sizeof(System.IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)@object);
-			System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.NodeGraphCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_NodeGraph_AsyncCallback_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.NodeGraphCallback.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_NodeGraph_AsyncCallback_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero result is returned as null rather than wrapped.
 			return (intPtr2 == System.IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(intPtr2);
@@ -194,11 +194,11 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitFlagRva = 0L)]
 		public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr intPtr = default(System.IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
-			_ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.NodeGraphCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			_ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.NodeGraphCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -220,7 +220,7 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 			System.IntPtr* ptr = stackalloc System.IntPtr[2];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)@object);
 			ptr[1] = (System.IntPtr)(&method);
-			_ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.NodeGraphCallback.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
+			_ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.NodeGraphCallback.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -267,12 +267,12 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 			{
 				// A zero field is returned as null. Otherwise a new NodeGraph wrapper is made over
 				// the stored pointer.
-				System.IntPtr intPtr = *(System.IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.__c__DisplayClass40_0.NativeFieldInfoPtr_currentRootGraph));
+				System.IntPtr intPtr = *(System.IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.__c__DisplayClass40_0.NativeFieldInfoPtr_currentRootGraph));
 				return (intPtr == System.IntPtr.Zero) ? null : new NodeGraph(intPtr);
 			}
 			set
 			{
-				System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A reference field on a heap object, so the store goes through the write barrier.
 				// Null clears the field.
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(nint)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NodeGraph.__c__DisplayClass40_0.NativeFieldInfoPtr_currentRootGraph)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
@@ -286,7 +286,7 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 		{
 			System.IntPtr intPtr = default(System.IntPtr);
 			System.IntPtr* intPtr2 = null;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.__c__DisplayClass40_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.__c__DisplayClass40_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -294,11 +294,11 @@ public partial class NodeGraph : UnityEngine.MonoBehaviour
 		[Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0L, RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 564172, XrefRangeEnd = 564174, MetadataInitFlagRva = 0L)]
 		public unsafe void _set_ownerBehaviourObject_b__0()
 		{
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr intPtr = default(System.IntPtr);
 			System.IntPtr* intPtr2 = null;
 			// No arguments and no return value. Only the exception pointer is checked.
-			_ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.__c__DisplayClass40_0.NativeMethodInfoPtr__set_ownerBehaviourObject_b__0_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+			_ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NodeGraph.__c__DisplayClass40_0.NativeMethodInfoPtr__set_ownerBehaviourObject_b__0_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
